@@ -1,0 +1,21 @@
+using System;
+using System.Windows.Forms;
+
+namespace FaceFinance
+{
+    static class Program
+    {
+        /// <summary>
+        /// Главная точка входа для приложения.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Logo());
+            Application.Run(new FormStart());
+
+        }
+    }
+}
