@@ -494,6 +494,7 @@ namespace FaceFinance
         {
             try
             {
+                load = new Loading();
                 loading = new Thread(new ThreadStart(LoadingForm));
                 loading.Start();
             }
@@ -521,7 +522,7 @@ namespace FaceFinance
 
         private void LoadingForm() 
         {
-            using (load = new Loading())
+            using (load)
             {
                 load.ShowDialog();
             }
