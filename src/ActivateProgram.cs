@@ -135,6 +135,7 @@ namespace FaceFinance
             // 
             this.img.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("img.ImageStream")));
             this.img.TransparentColor = System.Drawing.Color.Transparent;
+            this.img.Images.Add(global::FaceFinance.Properties.Resources.ok);
             this.img.Images.SetKeyName(0, "key.png");
             // 
             // ActivateProgram

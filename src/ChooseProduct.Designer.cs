@@ -24,8 +24,6 @@ namespace FaceFinance
             this.gbProduct = new System.Windows.Forms.GroupBox();
             this.dgProduct = new System.Windows.Forms.DataGridView();
             this.tITLEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.eDIZMIDDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.eDIZMBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faceFinanceDataSet = new FaceFinance.FaceFinanceDataSet();
             this.cENDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nOTEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -43,14 +41,12 @@ namespace FaceFinance
             this.Cancel = new System.Windows.Forms.Button();
             this.butOk = new System.Windows.Forms.Button();
             this.cATEGORYSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.CATEGORYSTableAdapter();
-            this.eDIZMTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.EDIZMTableAdapter();
             this.pRODUCTTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.PRODUCTTableAdapter();
             this.tableAdapterManager = new FaceFinance.FaceFinanceDataSetTableAdapters.TableAdapterManager();
             tITLELabel = new System.Windows.Forms.Label();
             this.pnlUp.SuspendLayout();
             this.gbProduct.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.pRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cATEGORYSBindingSource)).BeginInit();
@@ -103,7 +99,6 @@ namespace FaceFinance
             this.dgProduct.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgProduct.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.tITLEDataGridViewTextBoxColumn,
-            this.eDIZMIDDataGridViewComboBoxColumn,
             this.cENDataGridViewTextBoxColumn,
             this.nOTEDataGridViewTextBoxColumn});
             this.dgProduct.DataSource = this.pRODUCTBindingSource;
@@ -133,23 +128,6 @@ namespace FaceFinance
             this.tITLEDataGridViewTextBoxColumn.Name = "tITLEDataGridViewTextBoxColumn";
             this.tITLEDataGridViewTextBoxColumn.ReadOnly = true;
             // 
-            // eDIZMIDDataGridViewComboBoxColumn
-            // 
-            this.eDIZMIDDataGridViewComboBoxColumn.DataPropertyName = "EDIZM_ID";
-            this.eDIZMIDDataGridViewComboBoxColumn.DataSource = this.eDIZMBindingSource;
-            this.eDIZMIDDataGridViewComboBoxColumn.DisplayMember = "TITLE";
-            this.eDIZMIDDataGridViewComboBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
-            this.eDIZMIDDataGridViewComboBoxColumn.HeaderText = "Ед. изм.";
-            this.eDIZMIDDataGridViewComboBoxColumn.Name = "eDIZMIDDataGridViewComboBoxColumn";
-            this.eDIZMIDDataGridViewComboBoxColumn.ReadOnly = true;
-            this.eDIZMIDDataGridViewComboBoxColumn.ValueMember = "EDIZM_ID";
-            this.eDIZMIDDataGridViewComboBoxColumn.Width = 80;
-            // 
-            // eDIZMBindingSource
-            // 
-            this.eDIZMBindingSource.DataMember = "EDIZM";
-            this.eDIZMBindingSource.DataSource = this.faceFinanceDataSet;
-            // 
             // faceFinanceDataSet
             // 
             this.faceFinanceDataSet.DataSetName = "FaceFinanceDataSet";
@@ -172,17 +150,17 @@ namespace FaceFinance
             this.nOTEDataGridViewTextBoxColumn.HeaderText = "Примечание";
             this.nOTEDataGridViewTextBoxColumn.Name = "nOTEDataGridViewTextBoxColumn";
             this.nOTEDataGridViewTextBoxColumn.ReadOnly = true;
-            this.nOTEDataGridViewTextBoxColumn.Width = 120;
-            // 
-            // pRODUCTBindingSource
-            // 
-            this.pRODUCTBindingSource.DataMember = "FK_PRODUCT_CATEGORY";
-            this.pRODUCTBindingSource.DataSource = this.cATEGORYSBindingSource;
+            this.nOTEDataGridViewTextBoxColumn.Width = 150;
             // 
             // cATEGORYSBindingSource
             // 
             this.cATEGORYSBindingSource.DataMember = "CATEGORYS";
             this.cATEGORYSBindingSource.DataSource = this.faceFinanceDataSet;
+            // 
+            // pRODUCTBindingSource
+            // 
+            this.pRODUCTBindingSource.DataMember = "PRODUCT";
+            this.pRODUCTBindingSource.DataSource = this.faceFinanceDataSet;
             // 
             // toolButtons
             // 
@@ -253,7 +231,7 @@ namespace FaceFinance
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.cATEGORYSBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.cATEGORYSBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(86, 7);
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(400, 22);
@@ -304,10 +282,6 @@ namespace FaceFinance
             // 
             this.cATEGORYSTableAdapter.ClearBeforeFill = true;
             // 
-            // eDIZMTableAdapter
-            // 
-            this.eDIZMTableAdapter.ClearBeforeFill = true;
-            // 
             // pRODUCTTableAdapter
             // 
             this.pRODUCTTableAdapter.ClearBeforeFill = true;
@@ -353,7 +327,6 @@ namespace FaceFinance
             this.pnlUp.PerformLayout();
             this.gbProduct.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgProduct)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.eDIZMBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cATEGORYSBindingSource)).EndInit();
@@ -371,7 +344,6 @@ namespace FaceFinance
         private System.Windows.Forms.GroupBox gbProduct;
         private System.Windows.Forms.DataGridView dgProduct;
         private System.Windows.Forms.DataGridViewTextBoxColumn tITLEDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewComboBoxColumn eDIZMIDDataGridViewComboBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn cENDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nOTEDataGridViewTextBoxColumn;
         private System.Windows.Forms.ToolStrip toolButtons;
@@ -386,9 +358,7 @@ namespace FaceFinance
         private FaceFinanceDataSet faceFinanceDataSet;
         private System.Windows.Forms.BindingSource cATEGORYSBindingSource;
         private System.Windows.Forms.BindingSource pRODUCTBindingSource;
-        private System.Windows.Forms.BindingSource eDIZMBindingSource;
         private FaceFinance.FaceFinanceDataSetTableAdapters.CATEGORYSTableAdapter cATEGORYSTableAdapter;
-        private FaceFinance.FaceFinanceDataSetTableAdapters.EDIZMTableAdapter eDIZMTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
     }

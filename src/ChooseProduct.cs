@@ -21,7 +21,6 @@ namespace FaceFinance
 
         private void ChooseProduct_Load(object sender, EventArgs e)
         {
-            this.eDIZMTableAdapter.Fill(this.faceFinanceDataSet.EDIZM);
             LoadCategory();
         }
 
@@ -44,6 +43,8 @@ namespace FaceFinance
                 faceFinanceDataSet.CATEGORYS.AddCATEGORYSRow(row);
                 cATEGORYSBindingSource.MoveLast();
             }
+            // продукты этой категории (у новой категории их нет)
+            pRODUCTBindingSource.Filter = "CATEGORY_ID = " + Convert.ToInt32(id);
         }
 
         /// <summary>

@@ -111,7 +111,7 @@ namespace FaceFinance
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.cATEGORYSBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.cATEGORYSBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(110, 26);
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(229, 22);

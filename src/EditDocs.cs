@@ -18,6 +18,7 @@ namespace FaceFinance
         public EditDocs(object schet, object type, object id)
         {
             InitializeComponent();
+            temp.BindRelation(pRODUCTBindingSource);
             this.schet = schet;
             this.type = type;
             this.id = id;

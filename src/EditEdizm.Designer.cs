@@ -125,7 +125,7 @@ namespace FaceFinance
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(110, 26);
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(229, 22);
@@ -133,7 +133,7 @@ namespace FaceFinance
             // 
             // oKRTextBox
             // 
-            this.oKRTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "OKR", true));
+            this.oKRTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.eDIZMBindingSource, "OKR", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.oKRTextBox.Location = new System.Drawing.Point(110, 54);
             this.oKRTextBox.Name = "oKRTextBox";
             this.oKRTextBox.Size = new System.Drawing.Size(100, 22);

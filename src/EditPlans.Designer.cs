@@ -695,6 +695,7 @@ namespace FaceFinance
         public EditPlans(object schet, object type, object id)
         {
             InitializeComponent();
+            temp.BindRelation(pRODUCTBindingSource);
             this.schet = schet;
             this.type = type;
             this.id = id;        

@@ -158,7 +158,7 @@ namespace FaceFinance
             // 
             // tITLETextBox
             // 
-            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "TITLE", true));
+            this.tITLETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.tITLETextBox.Location = new System.Drawing.Point(110, 26);
             this.tITLETextBox.Name = "tITLETextBox";
             this.tITLETextBox.Size = new System.Drawing.Size(229, 22);
@@ -176,7 +176,7 @@ namespace FaceFinance
             // 
             // eDIZM_IDComboBox
             // 
-            this.eDIZM_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRODUCTBindingSource, "EDIZM_ID", true));
+            this.eDIZM_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pRODUCTBindingSource, "EDIZM_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.eDIZM_IDComboBox.DataSource = this.eDIZMBindingSource;
             this.eDIZM_IDComboBox.DisplayMember = "TITLE";
             this.eDIZM_IDComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -194,7 +194,7 @@ namespace FaceFinance
             // 
             // cENNumericUpDown
             // 
-            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pRODUCTBindingSource, "CEN", true));
+            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pRODUCTBindingSource, "CEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cENNumericUpDown.DecimalPlaces = 2;
             this.cENNumericUpDown.Location = new System.Drawing.Point(110, 84);
             this.cENNumericUpDown.Maximum = new decimal(new int[] {
@@ -209,7 +209,7 @@ namespace FaceFinance
             // 
             // nOTETextBox
             // 
-            this.nOTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "NOTE", true));
+            this.nOTETextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.pRODUCTBindingSource, "NOTE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nOTETextBox.Location = new System.Drawing.Point(110, 113);
             this.nOTETextBox.Multiline = true;
             this.nOTETextBox.Name = "nOTETextBox";

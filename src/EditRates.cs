@@ -32,6 +32,7 @@ namespace FaceFinance
         public EditRates()
         {
             this.InitializeComponent();
+            this.temp.BindRelation(this.eXCHANGESBindingSource);
         }
 
         private void butOk_Click(object sender, EventArgs e)

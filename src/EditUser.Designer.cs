@@ -212,6 +212,7 @@ namespace FaceFinance
             // 
             this.imgIcon.ImageStream = ((System.Windows.Forms.ImageListStreamer)(resources.GetObject("imgIcon.ImageStream")));
             this.imgIcon.TransparentColor = System.Drawing.Color.Transparent;
+            this.imgIcon.Images.AddRange(new System.Drawing.Image[] { global::FaceFinance.Properties.Resources.ok, global::FaceFinance.Properties.Resources.cancel });
             this.imgIcon.Images.SetKeyName(0, "Ok.png");
             this.imgIcon.Images.SetKeyName(1, "yesError.png");
             // 

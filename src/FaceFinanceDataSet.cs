@@ -102,9 +102,6 @@ namespace FaceFinance
         public partial class SCHETDataTable : DataTable
         {
             public SCHETDataTable() : base("SCHET") { InitColumns(this, "SCHET_ID:key TITLE"); }
-            public SCHETRow NewSCHETRow() { return (SCHETRow)NewRow(); }
-            public void AddSCHETRow(SCHETRow row) { Rows.Add(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new SCHETRow(builder); }
         }
 
         public partial class CATEGORYSDataTable : DataTable
@@ -180,17 +177,11 @@ namespace FaceFinance
         public partial class RATESDataTable : DataTable
         {
             public RATESDataTable() : base("RATES") { InitColumns(this, "RATE_ID:key VALKOD TITLE"); }
-            public RATESRow NewRATESRow() { return (RATESRow)NewRow(); }
-            public void AddRATESRow(RATESRow row) { Rows.Add(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new RATESRow(builder); }
         }
 
         public partial class EXCHANGESDataTable : DataTable
         {
             public EXCHANGESDataTable() : base("EXCHANGES") { InitColumns(this, "EXCHANGE_ID:key RATE_ID:Int32 DATE_TRN:DateTime RATE:Double DATE_NEXT:DateTime"); }
-            public EXCHANGESRow NewEXCHANGESRow() { return (EXCHANGESRow)NewRow(); }
-            public void AddEXCHANGESRow(EXCHANGESRow row) { Rows.Add(row); }
-            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new EXCHANGESRow(builder); }
         }
 
         public partial class DOCSVIEWDataTable : DataTable
@@ -211,51 +202,28 @@ namespace FaceFinance
         public partial class USERSRow : DataRow
         {
             internal USERSRow(DataRowBuilder rb) : base(rb) { }
-            public int USER_ID { get { return (int)this["USER_ID"]; } set { this["USER_ID"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
-            public string LOGIN { get { return (string)this["LOGIN"]; } set { this["LOGIN"] = value; } }
-            public string PASSWORD { get { return (string)this["PASSWORD"]; } set { this["PASSWORD"] = value; } }
-            public string EMAIL { get { return (string)this["EMAIL"]; } set { this["EMAIL"] = value; } }
-        }
-
-        public partial class SCHETRow : DataRow
-        {
-            internal SCHETRow(DataRowBuilder rb) : base(rb) { }
-            public int SCHET_ID { get { return (int)this["SCHET_ID"]; } set { this["SCHET_ID"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
         }
 
         public partial class CATEGORYSRow : DataRow
         {
             internal CATEGORYSRow(DataRowBuilder rb) : base(rb) { }
-            public int CATEGORY_ID { get { return (int)this["CATEGORY_ID"]; } set { this["CATEGORY_ID"] = value; } }
             public short TYPE { get { return (short)this["TYPE"]; } set { this["TYPE"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
         }
 
         public partial class EDIZMRow : DataRow
         {
             internal EDIZMRow(DataRowBuilder rb) : base(rb) { }
-            public int EDIZM_ID { get { return (int)this["EDIZM_ID"]; } set { this["EDIZM_ID"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
-            public string OKR { get { return (string)this["OKR"]; } set { this["OKR"] = value; } }
         }
 
         public partial class PRODUCTRow : DataRow
         {
             internal PRODUCTRow(DataRowBuilder rb) : base(rb) { }
-            public int PRODUCT_ID { get { return (int)this["PRODUCT_ID"]; } set { this["PRODUCT_ID"] = value; } }
             public int CATEGORY_ID { get { return (int)this["CATEGORY_ID"]; } set { this["CATEGORY_ID"] = value; } }
-            public int EDIZM_ID { get { return (int)this["EDIZM_ID"]; } set { this["EDIZM_ID"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
-            public string NOTE { get { return (string)this["NOTE"]; } set { this["NOTE"] = value; } }
-            public double CEN { get { return (double)this["CEN"]; } set { this["CEN"] = value; } }
         }
 
         public partial class DOCSRow : DataRow
         {
             internal DOCSRow(DataRowBuilder rb) : base(rb) { }
-            public int DOC_ID { get { return (int)this["DOC_ID"]; } set { this["DOC_ID"] = value; } }
             public DateTime DATE_TRN { get { return (DateTime)this["DATE_TRN"]; } set { this["DATE_TRN"] = value; } }
             public int SCHET_ID { get { return (int)this["SCHET_ID"]; } set { this["SCHET_ID"] = value; } }
             public int PRODUCT_ID { get { return (int)this["PRODUCT_ID"]; } set { this["PRODUCT_ID"] = value; } }
@@ -263,72 +231,29 @@ namespace FaceFinance
             public double CEN { get { return (double)this["CEN"]; } set { this["CEN"] = value; } }
             public double SUMMA { get { return (double)this["SUMMA"]; } set { this["SUMMA"] = value; } }
             public string NOTE_TRN { get { return (string)this["NOTE_TRN"]; } set { this["NOTE_TRN"] = value; } }
-            public int CATEGORY_ID { get { return (int)this["CATEGORY_ID"]; } set { this["CATEGORY_ID"] = value; } }
-            public short TYPE { get { return (short)this["TYPE"]; } set { this["TYPE"] = value; } }
         }
 
         public partial class PLANSRow : DataRow
         {
             internal PLANSRow(DataRowBuilder rb) : base(rb) { }
-            public int PLAN_ID { get { return (int)this["PLAN_ID"]; } set { this["PLAN_ID"] = value; } }
             public DateTime DATE_TRN { get { return (DateTime)this["DATE_TRN"]; } set { this["DATE_TRN"] = value; } }
             public int SCHET_ID { get { return (int)this["SCHET_ID"]; } set { this["SCHET_ID"] = value; } }
-            public int SCHET_TRN { get { return (int)this["SCHET_TRN"]; } set { this["SCHET_TRN"] = value; } }
-            public int PRODUCT_ID { get { return (int)this["PRODUCT_ID"]; } set { this["PRODUCT_ID"] = value; } }
-            public int PERIOD_ID { get { return (int)this["PERIOD_ID"]; } set { this["PERIOD_ID"] = value; } }
-            public double KOL { get { return (double)this["KOL"]; } set { this["KOL"] = value; } }
-            public double CEN { get { return (double)this["CEN"]; } set { this["CEN"] = value; } }
-            public double SUMMA { get { return (double)this["SUMMA"]; } set { this["SUMMA"] = value; } }
-            public string NOTE_TRN { get { return (string)this["NOTE_TRN"]; } set { this["NOTE_TRN"] = value; } }
-            public int CATEGORY_ID { get { return (int)this["CATEGORY_ID"]; } set { this["CATEGORY_ID"] = value; } }
-            public short TYPE { get { return (short)this["TYPE"]; } set { this["TYPE"] = value; } }
         }
 
         public partial class PERIODRow : DataRow
         {
             internal PERIODRow(DataRowBuilder rb) : base(rb) { }
-            public int PERIOD_ID { get { return (int)this["PERIOD_ID"]; } set { this["PERIOD_ID"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
-            public int PER { get { return (int)this["PER"]; } set { this["PER"] = value; } }
-            public short MON { get { return (short)this["MON"]; } set { this["MON"] = value; } }
-            public short TUE { get { return (short)this["TUE"]; } set { this["TUE"] = value; } }
-            public short WED { get { return (short)this["WED"]; } set { this["WED"] = value; } }
-            public short THU { get { return (short)this["THU"]; } set { this["THU"] = value; } }
-            public short FRI { get { return (short)this["FRI"]; } set { this["FRI"] = value; } }
-            public short SAT { get { return (short)this["SAT"]; } set { this["SAT"] = value; } }
-            public short SUN { get { return (short)this["SUN"]; } set { this["SUN"] = value; } }
-            public short IND { get { return (short)this["IND"]; } set { this["IND"] = value; } }
         }
 
         public partial class TASKSRow : DataRow
         {
             internal TASKSRow(DataRowBuilder rb) : base(rb) { }
-            public int TASK_ID { get { return (int)this["TASK_ID"]; } set { this["TASK_ID"] = value; } }
             public DateTime DATE_BEG { get { return (DateTime)this["DATE_BEG"]; } set { this["DATE_BEG"] = value; } }
             public DateTime DATE_END { get { return (DateTime)this["DATE_END"]; } set { this["DATE_END"] = value; } }
             public string COMMENT { get { return (string)this["COMMENT"]; } set { this["COMMENT"] = value; } }
             public int USER_ID { get { return (int)this["USER_ID"]; } set { this["USER_ID"] = value; } }
             public short IS_MAIL { get { return (short)this["IS_MAIL"]; } set { this["IS_MAIL"] = value; } }
             public double ALARM { get { return (double)this["ALARM"]; } set { this["ALARM"] = value; } }
-            public string IMPORT_ID { get { return (string)this["IMPORT_ID"]; } set { this["IMPORT_ID"] = value; } }
-        }
-
-        public partial class RATESRow : DataRow
-        {
-            internal RATESRow(DataRowBuilder rb) : base(rb) { }
-            public int RATE_ID { get { return (int)this["RATE_ID"]; } set { this["RATE_ID"] = value; } }
-            public string VALKOD { get { return (string)this["VALKOD"]; } set { this["VALKOD"] = value; } }
-            public string TITLE { get { return (string)this["TITLE"]; } set { this["TITLE"] = value; } }
-        }
-
-        public partial class EXCHANGESRow : DataRow
-        {
-            internal EXCHANGESRow(DataRowBuilder rb) : base(rb) { }
-            public int EXCHANGE_ID { get { return (int)this["EXCHANGE_ID"]; } set { this["EXCHANGE_ID"] = value; } }
-            public int RATE_ID { get { return (int)this["RATE_ID"]; } set { this["RATE_ID"] = value; } }
-            public DateTime DATE_TRN { get { return (DateTime)this["DATE_TRN"]; } set { this["DATE_TRN"] = value; } }
-            public double RATE { get { return (double)this["RATE"]; } set { this["RATE"] = value; } }
-            public DateTime DATE_NEXT { get { return (DateTime)this["DATE_NEXT"]; } set { this["DATE_NEXT"] = value; } }
         }
     }
 }
@@ -437,11 +362,6 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
         public virtual int Update(DataTable dataTable)
         {
             return Update(dataTable.Select(null, null, DataViewRowState.Added | DataViewRowState.ModifiedCurrent | DataViewRowState.Deleted));
-        }
-
-        public virtual int Update(FaceFinanceDataSet dataSet)
-        {
-            return Update(dataSet.Tables[TableName]);
         }
 
         // выполняет запрос (scalar - значение первой колонки первой строки, null если его нет)
@@ -748,13 +668,11 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
                 result += UpdateRows(reverse, DataViewRowState.Deleted);
                 workTransaction.Commit();
                 foreach (DataRow row in allChangedRows)
-                { Console.WriteLine("DBG " + row.Table.TableName + " " + row.RowState + " " + row.ItemArray.Length); row.AcceptChanges(); }
+                    row.AcceptChanges();
                 return result;
             }
-            catch (Exception dbg)
+            catch
             {
-                Console.WriteLine("DBG original " + dbg);
-                foreach (DataRow row in allAddedRows) Console.WriteLine("DBG added " + row.RowState);
                 workTransaction.Rollback();
                 if (backupDataSet != null)
                 {

@@ -31,6 +31,7 @@ namespace FaceFinance
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormStart));
             this.toolButtons = new System.Windows.Forms.ToolStrip();
+            this.tool = new System.Windows.Forms.ToolTip(this.components);
             this.toolIn = new System.Windows.Forms.ToolStripButton();
             this.toolOut = new System.Windows.Forms.ToolStripButton();
             this.toolSep = new System.Windows.Forms.ToolStripSeparator();
@@ -43,6 +44,11 @@ namespace FaceFinance
             this.pnlLeft = new System.Windows.Forms.Panel();
             this.gbSchet = new System.Windows.Forms.GroupBox();
             this.dgSchet = new System.Windows.Forms.DataGridView();
+            this.txtSchet = new System.Windows.Forms.TextBox();
+            this.sCHETBindingNavigator = new System.Windows.Forms.BindingNavigator(this.components);
+            this.bindingNavigatorAddNewItem = new System.Windows.Forms.ToolStripButton();
+            this.bindingNavigatorDeleteItem = new System.Windows.Forms.ToolStripButton();
+            this.toolSaveSchet = new System.Windows.Forms.ToolStripButton();
             this.tITLEDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sCHETBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faceFinanceDataSet = new FaceFinance.FaceFinanceDataSet();
@@ -59,23 +65,18 @@ namespace FaceFinance
             this.tabDocs = new System.Windows.Forms.TabPage();
             this.dgDocs = new System.Windows.Forms.DataGridView();
             this.dATETRNDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pRODUCTIDDataGridViewComboBoxColumn = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.pRODUCTBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.sUMMADataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nOTETRNDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dOCSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tabPlans = new System.Windows.Forms.TabPage();
             this.dgPlans = new System.Windows.Forms.DataGridView();
             this.dATETRNDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.pRODUCTIDDataGridViewComboBoxColumn1 = new System.Windows.Forms.DataGridViewComboBoxColumn();
             this.sUMMADataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nOTETRNDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.pLANSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.tASKSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.uSERSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.USERSTableAdapter();
             this.sCHETTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.SCHETTableAdapter();
-            this.cATEGORYSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.CATEGORYSTableAdapter();
-            this.pRODUCTTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.PRODUCTTableAdapter();
             this.dOCSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.DOCSTableAdapter();
             this.pLANSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.PLANSTableAdapter();
             this.tASKSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.TASKSTableAdapter();
@@ -83,6 +84,8 @@ namespace FaceFinance
             this.pnlLeft.SuspendLayout();
             this.gbSchet.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgSchet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sCHETBindingNavigator)).BeginInit();
+            this.sCHETBindingNavigator.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sCHETBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).BeginInit();
             this.gbUser.SuspendLayout();
@@ -93,7 +96,6 @@ namespace FaceFinance
             this.tabMain.SuspendLayout();
             this.tabDocs.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgDocs)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pRODUCTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dOCSBindingSource)).BeginInit();
             this.tabPlans.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgPlans)).BeginInit();
@@ -115,7 +117,7 @@ namespace FaceFinance
             this.toolUser});
             this.toolButtons.Location = new System.Drawing.Point(0, 0);
             this.toolButtons.Name = "toolButtons";
-            this.toolButtons.Size = new System.Drawing.Size(984, 25);
+            this.toolButtons.Size = new System.Drawing.Size(1044, 25);
             this.toolButtons.TabIndex = 0;
             // 
             // toolIn
@@ -189,23 +191,27 @@ namespace FaceFinance
             this.pnlLeft.Dock = System.Windows.Forms.DockStyle.Left;
             this.pnlLeft.Location = new System.Drawing.Point(0, 25);
             this.pnlLeft.Name = "pnlLeft";
-            this.pnlLeft.Size = new System.Drawing.Size(240, 536);
+            this.pnlLeft.Size = new System.Drawing.Size(300, 536);
             this.pnlLeft.TabIndex = 1;
             // 
             // gbSchet
             // 
             this.gbSchet.Controls.Add(this.dgSchet);
+            this.gbSchet.Controls.Add(this.txtSchet);
+            this.gbSchet.Controls.Add(this.sCHETBindingNavigator);
             this.gbSchet.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gbSchet.ForeColor = System.Drawing.Color.DarkBlue;
             this.gbSchet.Location = new System.Drawing.Point(0, 50);
             this.gbSchet.Name = "gbSchet";
-            this.gbSchet.Size = new System.Drawing.Size(238, 484);
+            this.gbSchet.Size = new System.Drawing.Size(298, 484);
             this.gbSchet.TabIndex = 1;
             this.gbSchet.TabStop = false;
             this.gbSchet.Text = "Счета";
             // 
             // dgSchet
             // 
+            this.dgSchet.AllowUserToAddRows = false;
+            this.dgSchet.AllowUserToDeleteRows = false;
             this.dgSchet.AutoGenerateColumns = false;
             this.dgSchet.BackgroundColor = System.Drawing.Color.White;
             this.dgSchet.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -213,14 +219,14 @@ namespace FaceFinance
             this.tITLEDataGridViewTextBoxColumn});
             this.dgSchet.DataSource = this.sCHETBindingSource;
             this.dgSchet.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgSchet.Location = new System.Drawing.Point(3, 17);
+            this.dgSchet.Location = new System.Drawing.Point(3, 42);
             this.dgSchet.MultiSelect = false;
             this.dgSchet.Name = "dgSchet";
-            this.dgSchet.RowHeadersWidth = 24;
-            this.dgSchet.Size = new System.Drawing.Size(232, 464);
-            this.dgSchet.TabIndex = 0;
-            this.dgSchet.RowValidated += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgSchet_RowValidated);
-            this.dgSchet.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgSchet_UserDeletedRow);
+            this.dgSchet.ReadOnly = true;
+            this.dgSchet.RowHeadersVisible = false;
+            this.dgSchet.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgSchet.Size = new System.Drawing.Size(292, 417);
+            this.dgSchet.TabIndex = 1;
             // 
             // tITLEDataGridViewTextBoxColumn
             // 
@@ -228,6 +234,59 @@ namespace FaceFinance
             this.tITLEDataGridViewTextBoxColumn.DataPropertyName = "TITLE";
             this.tITLEDataGridViewTextBoxColumn.HeaderText = "Наименование";
             this.tITLEDataGridViewTextBoxColumn.Name = "tITLEDataGridViewTextBoxColumn";
+            this.tITLEDataGridViewTextBoxColumn.ReadOnly = true;
+            // 
+            // txtSchet
+            // 
+            this.txtSchet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.sCHETBindingSource, "TITLE", true));
+            this.txtSchet.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.txtSchet.Location = new System.Drawing.Point(3, 459);
+            this.txtSchet.Name = "txtSchet";
+            this.txtSchet.Size = new System.Drawing.Size(292, 22);
+            this.txtSchet.TabIndex = 2;
+            this.tool.SetToolTip(this.txtSchet, "Наименование выбранного счета");
+            // 
+            // sCHETBindingNavigator
+            // 
+            this.sCHETBindingNavigator.AddNewItem = this.bindingNavigatorAddNewItem;
+            this.sCHETBindingNavigator.BindingSource = this.sCHETBindingSource;
+            this.sCHETBindingNavigator.CountItem = null;
+            this.sCHETBindingNavigator.DeleteItem = this.bindingNavigatorDeleteItem;
+            this.sCHETBindingNavigator.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.bindingNavigatorAddNewItem,
+            this.bindingNavigatorDeleteItem,
+            this.toolSaveSchet});
+            this.sCHETBindingNavigator.Location = new System.Drawing.Point(3, 17);
+            this.sCHETBindingNavigator.MoveFirstItem = null;
+            this.sCHETBindingNavigator.MoveLastItem = null;
+            this.sCHETBindingNavigator.MoveNextItem = null;
+            this.sCHETBindingNavigator.MovePreviousItem = null;
+            this.sCHETBindingNavigator.Name = "sCHETBindingNavigator";
+            this.sCHETBindingNavigator.PositionItem = null;
+            this.sCHETBindingNavigator.Size = new System.Drawing.Size(292, 25);
+            this.sCHETBindingNavigator.TabIndex = 0;
+            // 
+            // bindingNavigatorAddNewItem
+            // 
+            this.bindingNavigatorAddNewItem.Image = global::FaceFinance.Properties.Resources.plus_16;
+            this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
+            this.bindingNavigatorAddNewItem.Size = new System.Drawing.Size(80, 22);
+            this.bindingNavigatorAddNewItem.Text = "Добавить";
+            // 
+            // bindingNavigatorDeleteItem
+            // 
+            this.bindingNavigatorDeleteItem.Image = global::FaceFinance.Properties.Resources.delete_16;
+            this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
+            this.bindingNavigatorDeleteItem.Size = new System.Drawing.Size(70, 22);
+            this.bindingNavigatorDeleteItem.Text = "Удалить";
+            // 
+            // toolSaveSchet
+            // 
+            this.toolSaveSchet.Image = global::FaceFinance.Properties.Resources.ok;
+            this.toolSaveSchet.Name = "toolSaveSchet";
+            this.toolSaveSchet.Size = new System.Drawing.Size(85, 22);
+            this.toolSaveSchet.Text = "Сохранить";
+            this.toolSaveSchet.Click += new System.EventHandler(this.toolSaveSchet_Click);
             // 
             // sCHETBindingSource
             // 
@@ -247,7 +306,7 @@ namespace FaceFinance
             this.gbUser.ForeColor = System.Drawing.Color.DarkBlue;
             this.gbUser.Location = new System.Drawing.Point(0, 0);
             this.gbUser.Name = "gbUser";
-            this.gbUser.Size = new System.Drawing.Size(238, 50);
+            this.gbUser.Size = new System.Drawing.Size(298, 50);
             this.gbUser.TabIndex = 0;
             this.gbUser.TabStop = false;
             this.gbUser.Text = "Пользователь";
@@ -261,7 +320,7 @@ namespace FaceFinance
             this.cbxUser.FormattingEnabled = true;
             this.cbxUser.Location = new System.Drawing.Point(3, 17);
             this.cbxUser.Name = "cbxUser";
-            this.cbxUser.Size = new System.Drawing.Size(232, 22);
+            this.cbxUser.Size = new System.Drawing.Size(292, 22);
             this.cbxUser.TabIndex = 0;
             this.cbxUser.ValueMember = "USER_ID";
             this.cbxUser.SelectedIndexChanged += new System.EventHandler(this.cbxUser_SelectedIndexChanged);
@@ -277,7 +336,7 @@ namespace FaceFinance
             this.pnlRight.Controls.Add(this.gbCalendar);
             this.pnlRight.Controls.Add(this.gbTask);
             this.pnlRight.Dock = System.Windows.Forms.DockStyle.Right;
-            this.pnlRight.Location = new System.Drawing.Point(624, 25);
+            this.pnlRight.Location = new System.Drawing.Point(684, 25);
             this.pnlRight.Name = "pnlRight";
             this.pnlRight.Size = new System.Drawing.Size(360, 536);
             this.pnlRight.TabIndex = 3;
@@ -346,7 +405,7 @@ namespace FaceFinance
             this.tabMain.Controls.Add(this.tabDocs);
             this.tabMain.Controls.Add(this.tabPlans);
             this.tabMain.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tabMain.Location = new System.Drawing.Point(240, 25);
+            this.tabMain.Location = new System.Drawing.Point(300, 25);
             this.tabMain.Name = "tabMain";
             this.tabMain.SelectedIndex = 0;
             this.tabMain.Size = new System.Drawing.Size(384, 536);
@@ -372,7 +431,6 @@ namespace FaceFinance
             this.dgDocs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgDocs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dATETRNDataGridViewTextBoxColumn,
-            this.pRODUCTIDDataGridViewComboBoxColumn,
             this.sUMMADataGridViewTextBoxColumn,
             this.nOTETRNDataGridViewTextBoxColumn});
             this.dgDocs.DataSource = this.dOCSBindingSource;
@@ -394,22 +452,6 @@ namespace FaceFinance
             this.dATETRNDataGridViewTextBoxColumn.Name = "dATETRNDataGridViewTextBoxColumn";
             this.dATETRNDataGridViewTextBoxColumn.ReadOnly = true;
             // 
-            // pRODUCTIDDataGridViewComboBoxColumn
-            // 
-            this.pRODUCTIDDataGridViewComboBoxColumn.DataPropertyName = "PRODUCT_ID";
-            this.pRODUCTIDDataGridViewComboBoxColumn.DataSource = this.pRODUCTBindingSource;
-            this.pRODUCTIDDataGridViewComboBoxColumn.DisplayMember = "TITLE";
-            this.pRODUCTIDDataGridViewComboBoxColumn.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
-            this.pRODUCTIDDataGridViewComboBoxColumn.HeaderText = "Продукт";
-            this.pRODUCTIDDataGridViewComboBoxColumn.Name = "pRODUCTIDDataGridViewComboBoxColumn";
-            this.pRODUCTIDDataGridViewComboBoxColumn.ReadOnly = true;
-            this.pRODUCTIDDataGridViewComboBoxColumn.ValueMember = "PRODUCT_ID";
-            // 
-            // pRODUCTBindingSource
-            // 
-            this.pRODUCTBindingSource.DataMember = "PRODUCT";
-            this.pRODUCTBindingSource.DataSource = this.faceFinanceDataSet;
-            // 
             // sUMMADataGridViewTextBoxColumn
             // 
             this.sUMMADataGridViewTextBoxColumn.DataPropertyName = "SUMMA";
@@ -429,7 +471,6 @@ namespace FaceFinance
             // 
             this.dOCSBindingSource.DataMember = "DOCS";
             this.dOCSBindingSource.DataSource = this.faceFinanceDataSet;
-            this.dOCSBindingSource.Sort = "DATE_TRN";
             // 
             // tabPlans
             // 
@@ -451,7 +492,6 @@ namespace FaceFinance
             this.dgPlans.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dgPlans.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dATETRNDataGridViewTextBoxColumn1,
-            this.pRODUCTIDDataGridViewComboBoxColumn1,
             this.sUMMADataGridViewTextBoxColumn1,
             this.nOTETRNDataGridViewTextBoxColumn1});
             this.dgPlans.DataSource = this.pLANSBindingSource;
@@ -473,17 +513,6 @@ namespace FaceFinance
             this.dATETRNDataGridViewTextBoxColumn1.Name = "dATETRNDataGridViewTextBoxColumn1";
             this.dATETRNDataGridViewTextBoxColumn1.ReadOnly = true;
             // 
-            // pRODUCTIDDataGridViewComboBoxColumn1
-            // 
-            this.pRODUCTIDDataGridViewComboBoxColumn1.DataPropertyName = "PRODUCT_ID";
-            this.pRODUCTIDDataGridViewComboBoxColumn1.DataSource = this.pRODUCTBindingSource;
-            this.pRODUCTIDDataGridViewComboBoxColumn1.DisplayMember = "TITLE";
-            this.pRODUCTIDDataGridViewComboBoxColumn1.DisplayStyle = System.Windows.Forms.DataGridViewComboBoxDisplayStyle.Nothing;
-            this.pRODUCTIDDataGridViewComboBoxColumn1.HeaderText = "Продукт";
-            this.pRODUCTIDDataGridViewComboBoxColumn1.Name = "pRODUCTIDDataGridViewComboBoxColumn1";
-            this.pRODUCTIDDataGridViewComboBoxColumn1.ReadOnly = true;
-            this.pRODUCTIDDataGridViewComboBoxColumn1.ValueMember = "PRODUCT_ID";
-            // 
             // sUMMADataGridViewTextBoxColumn1
             // 
             this.sUMMADataGridViewTextBoxColumn1.DataPropertyName = "SUMMA";
@@ -503,13 +532,11 @@ namespace FaceFinance
             // 
             this.pLANSBindingSource.DataMember = "PLANS";
             this.pLANSBindingSource.DataSource = this.faceFinanceDataSet;
-            this.pLANSBindingSource.Sort = "DATE_TRN";
             // 
             // tASKSBindingSource
             // 
             this.tASKSBindingSource.DataMember = "TASKS";
             this.tASKSBindingSource.DataSource = this.faceFinanceDataSet;
-            this.tASKSBindingSource.Sort = "DATE_BEG";
             // 
             // uSERSTableAdapter
             // 
@@ -519,13 +546,7 @@ namespace FaceFinance
             // 
             this.sCHETTableAdapter.ClearBeforeFill = true;
             // 
-            // cATEGORYSTableAdapter
             // 
-            this.cATEGORYSTableAdapter.ClearBeforeFill = true;
-            // 
-            // pRODUCTTableAdapter
-            // 
-            this.pRODUCTTableAdapter.ClearBeforeFill = true;
             // 
             // dOCSTableAdapter
             // 
@@ -544,7 +565,7 @@ namespace FaceFinance
             this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 14F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.AliceBlue;
-            this.ClientSize = new System.Drawing.Size(984, 561);
+            this.ClientSize = new System.Drawing.Size(1044, 561);
             this.Controls.Add(this.tabMain);
             this.Controls.Add(this.pnlRight);
             this.Controls.Add(this.pnlLeft);
@@ -559,7 +580,11 @@ namespace FaceFinance
             this.toolButtons.PerformLayout();
             this.pnlLeft.ResumeLayout(false);
             this.gbSchet.ResumeLayout(false);
+            this.gbSchet.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgSchet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.sCHETBindingNavigator)).EndInit();
+            this.sCHETBindingNavigator.ResumeLayout(false);
+            this.sCHETBindingNavigator.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.sCHETBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).EndInit();
             this.gbUser.ResumeLayout(false);
@@ -571,7 +596,6 @@ namespace FaceFinance
             this.tabMain.ResumeLayout(false);
             this.tabDocs.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgDocs)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.pRODUCTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dOCSBindingSource)).EndInit();
             this.tabPlans.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgPlans)).EndInit();
@@ -597,6 +621,12 @@ namespace FaceFinance
         private System.Windows.Forms.Panel pnlLeft;
         private System.Windows.Forms.GroupBox gbSchet;
         private System.Windows.Forms.DataGridView dgSchet;
+        private System.Windows.Forms.TextBox txtSchet;
+        private System.Windows.Forms.BindingNavigator sCHETBindingNavigator;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorAddNewItem;
+        private System.Windows.Forms.ToolStripButton bindingNavigatorDeleteItem;
+        private System.Windows.Forms.ToolStripButton toolSaveSchet;
+        private System.Windows.Forms.ToolTip tool;
         private System.Windows.Forms.DataGridViewTextBoxColumn tITLEDataGridViewTextBoxColumn;
         private System.Windows.Forms.GroupBox gbUser;
         private System.Windows.Forms.ComboBox cbxUser;
@@ -610,26 +640,21 @@ namespace FaceFinance
         private System.Windows.Forms.TabPage tabDocs;
         private System.Windows.Forms.DataGridView dgDocs;
         private System.Windows.Forms.DataGridViewTextBoxColumn dATETRNDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewComboBoxColumn pRODUCTIDDataGridViewComboBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn sUMMADataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn nOTETRNDataGridViewTextBoxColumn;
         private System.Windows.Forms.TabPage tabPlans;
         private System.Windows.Forms.DataGridView dgPlans;
         private System.Windows.Forms.DataGridViewTextBoxColumn dATETRNDataGridViewTextBoxColumn1;
-        private System.Windows.Forms.DataGridViewComboBoxColumn pRODUCTIDDataGridViewComboBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn sUMMADataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn nOTETRNDataGridViewTextBoxColumn1;
         private FaceFinanceDataSet faceFinanceDataSet;
         private System.Windows.Forms.BindingSource uSERSBindingSource;
         private System.Windows.Forms.BindingSource sCHETBindingSource;
-        private System.Windows.Forms.BindingSource pRODUCTBindingSource;
         private System.Windows.Forms.BindingSource dOCSBindingSource;
         private System.Windows.Forms.BindingSource pLANSBindingSource;
         private System.Windows.Forms.BindingSource tASKSBindingSource;
         private FaceFinance.FaceFinanceDataSetTableAdapters.USERSTableAdapter uSERSTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.SCHETTableAdapter sCHETTableAdapter;
-        private FaceFinance.FaceFinanceDataSetTableAdapters.CATEGORYSTableAdapter cATEGORYSTableAdapter;
-        private FaceFinance.FaceFinanceDataSetTableAdapters.PRODUCTTableAdapter pRODUCTTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.DOCSTableAdapter dOCSTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.PLANSTableAdapter pLANSTableAdapter;
         private FaceFinance.FaceFinanceDataSetTableAdapters.TASKSTableAdapter tASKSTableAdapter;

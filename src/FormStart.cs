@@ -45,6 +45,8 @@ namespace FaceFinance
             }
 
             FaceFinanceDataSet.CreateDatabase();
+            // ближайшее напоминание - первое по дате
+            tASKSBindingSource.Sort = "DATE_BEG";
             sCHETTableAdapter.Fill(faceFinanceDataSet.SCHET);
             FillData();
 
@@ -63,10 +65,6 @@ namespace FaceFinance
             uSERSTableAdapter.Fill(faceFinanceDataSet.USERS);
             if (id != null)
                 cbxUser.SelectedValue = id;
-            // продукты очищаем до обновления категорий
-            faceFinanceDataSet.PRODUCT.Clear();
-            cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
-            pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
             dOCSTableAdapter.Fill(faceFinanceDataSet.DOCS);
             pLANSTableAdapter.Fill(faceFinanceDataSet.PLANS);
             FillTasks();
@@ -97,32 +95,25 @@ namespace FaceFinance
         private void sCHETBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
             // документы и планы выбранного счета
+            Console.WriteLine("cur pos " + sCHETBindingSource.Position + " count " + sCHETBindingSource.Count + " schet " + schet + " txt " + txtSchet.Text);
             dOCSBindingSource.Filter = pLANSBindingSource.Filter = "SCHET_ID = " + Convert.ToInt32(schet);
         }
 
-        private void SaveSchet()
+        private void toolSaveSchet_Click(object sender, EventArgs e)
         {
+            // сохраняем добавленные, измененные и удаленные счета
+            Validate();
+            Console.WriteLine("save pos " + sCHETBindingSource.Position + " count " + sCHETBindingSource.Count + " schet " + schet + " txt " + txtSchet.Text);
+            foreach (DataRow r in faceFinanceDataSet.SCHET.Rows) Console.WriteLine("  " + r.RowState + " " + r["SCHET_ID"] + " " + r["TITLE"]);
             sCHETBindingSource.EndEdit();
+            foreach (DataRow r in faceFinanceDataSet.SCHET.Rows) Console.WriteLine("  " + r.RowState + " " + r["SCHET_ID"] + " " + r["TITLE"]);
             sCHETTableAdapter.Update(faceFinanceDataSet.SCHET);
-        }
-
-        private void dgSchet_RowValidated(object sender, DataGridViewCellEventArgs e)
-        {
-            // счет сохраняем при уходе со строки
-            if (!dgSchet.Rows[e.RowIndex].IsNewRow)
-                SaveSchet();
-        }
-
-        private void dgSchet_UserDeletedRow(object sender, DataGridViewRowEventArgs e)
-        {
-            SaveSchet();
         }
 
         private void OpenDoc(object type, object id)
         {
             // не сохраненный счет сначала сохраняем
-            Validate();
-            SaveSchet();
+            toolSaveSchet_Click(null, null);
             if (schet == null)
                 return;
             if (tabMain.SelectedTab == tabDocs)

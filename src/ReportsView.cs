@@ -11,6 +11,7 @@ namespace FaceFinance
         public ReportsView()
         {
             InitializeComponent();
+            temp.BindRelation(pRODUCTFLTBindingSource);
         }
 
         private void ReportsView_Load(object sender, EventArgs e)

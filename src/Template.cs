@@ -844,7 +844,7 @@ namespace FaceFinance
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, "Ошибка загрузки курсов валют!");
+                MessageBox.Show(ex.ToString(), "Ошибка загрузки курсов валют!");
             }
 
             exchanges.Filter = "";
@@ -876,6 +876,17 @@ namespace FaceFinance
             }
 
             return res;
+        }
+
+        /// <summary>
+        /// Повторная привязка дочернего источника к связи: Mono находит связь только после инициализации родителя
+        /// </summary>
+        /// <param name="child">источник данных, привязанный к связи</param>
+        public void BindRelation(BindingSource child)
+        {
+            string relation = child.DataMember;
+            child.DataMember = "";
+            child.DataMember = relation;
         }
 
         public short GetType(short type) 

@@ -124,7 +124,7 @@ namespace System.Windows.Forms.Calendar
 
         private SizeF CellSize
         {
-            get { return new SizeF(Width / 7f, (Height - HeaderHeight) / 5f); }
+            get { return new SizeF((Width - 1) / 7f, (Height - HeaderHeight - 1) / 5f); }
         }
 
         private List<CalendarItem> ItemsOf(DateTime day)

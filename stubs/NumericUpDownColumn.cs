@@ -40,8 +40,10 @@ namespace DataGridViewNumericUpDownElements
         {
             string text = Convert.ToString(formattedValue).Trim();
             decimal value;
-            if (!decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out value)
-                && !decimal.TryParse(text.Replace(',', '.'), NumberStyles.Number, CultureInfo.InvariantCulture, out value))
+            // Either decimal separator is taken; group separators only in the shown (formatted) text.
+            if (!decimal.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out value)
+                && !decimal.TryParse(text.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out value)
+                && !decimal.TryParse(text, NumberStyles.Number, CultureInfo.CurrentCulture, out value))
                 value = 0;
             DataGridViewNumericUpDownColumn column = OwningColumn as DataGridViewNumericUpDownColumn;
             if (column != null)
