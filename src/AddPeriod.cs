@@ -174,11 +174,11 @@ namespace FaceFinance
                 // the caller reads after OK.
                 this.pERIODTableAdapter.Adapter.RowUpdated += new System.Data.SqlServerCe.SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                 this.tableAdapterManager.UpdateAll(this.faceFinanceDataSet);
+                base.DialogResult = DialogResult.OK;
             }
             else
             {
-                // This undoes the OK that butOk's DialogResult set, so FormClosing cancels the
-                // close.
+                // DialogResult stays None, so FormClosing cancels the close.
                 base.DialogResult = DialogResult.None;
             }
         }
@@ -254,7 +254,6 @@ namespace FaceFinance
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Font = new System.Drawing.Font("Tahoma", 9.75F);
             this.butOk.Image = global::FaceFinance.Properties.Resources.ok;

@@ -64,7 +64,7 @@ namespace FaceFinance
 
             if (id == null)
             {
-                id = cATEGORYSTableAdapter.GetID(tITLETextBox.Text, Convert.ToInt16(type));
+                id = ((DataRowView)cATEGORYSBindingSource.Current)["CATEGORY_ID"];
                 LoadCategory();
             }
             return true;

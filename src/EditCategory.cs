@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace FaceFinance
@@ -45,9 +46,8 @@ namespace FaceFinance
             cATEGORYSBindingSource.EndEdit();
             tableAdapterManager.UpdateAll(faceFinanceDataSet);
 
-            // ключ новой категории
-            if (id == null)
-                id = cATEGORYSTableAdapter.GetID(tITLETextBox.Text, Convert.ToInt16(type));
+            // ключ сохраненной категории
+            id = ((DataRowView)cATEGORYSBindingSource.Current)["CATEGORY_ID"];
 
             DialogResult = DialogResult.OK;
         }

@@ -185,7 +185,6 @@ namespace FaceFinance
             // butOk
             // 
             this.butOk.BackColor = System.Drawing.Color.White;
-            this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
             this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
             this.butOk.Image = global::FaceFinance.Properties.Resources.ok;
             this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -388,7 +387,7 @@ namespace FaceFinance
             // 
             // cENNumericUpDown
             // 
-            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "CEN", true));
+            this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "CEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cENNumericUpDown.DecimalPlaces = 2;
             this.cENNumericUpDown.Location = new System.Drawing.Point(255, 132);
             this.cENNumericUpDown.Maximum = new decimal(new int[] {
@@ -405,7 +404,7 @@ namespace FaceFinance
             // 
             // sUMMANumericUpDown
             // 
-            this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "SUMMA", true));
+            this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "SUMMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.sUMMANumericUpDown.DecimalPlaces = 2;
             this.sUMMANumericUpDown.Location = new System.Drawing.Point(255, 162);
             this.sUMMANumericUpDown.Maximum = new decimal(new int[] {
@@ -422,7 +421,7 @@ namespace FaceFinance
             // 
             // kOLNumericUpDown
             // 
-            this.kOLNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "KOL", true));
+            this.kOLNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dOCSBindingSource, "KOL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.kOLNumericUpDown.DecimalPlaces = 3;
             this.kOLNumericUpDown.Location = new System.Drawing.Point(255, 102);
             this.kOLNumericUpDown.Maximum = new decimal(new int[] {
@@ -439,7 +438,7 @@ namespace FaceFinance
             // 
             // cbxCategory
             // 
-            this.cbxCategory.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.dOCSBindingSource, "CATEGORY_ID", true));
+            this.cbxCategory.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.dOCSBindingSource, "CATEGORY_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cbxCategory.DataSource = this.cATEGORYSBindingSource;
             this.cbxCategory.DisplayMember = "TITLE";
             this.cbxCategory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -468,7 +467,7 @@ namespace FaceFinance
             // 
             // pRODUCT_IDComboBox
             // 
-            this.pRODUCT_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.dOCSBindingSource, "PRODUCT_ID", true));
+            this.pRODUCT_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.dOCSBindingSource, "PRODUCT_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pRODUCT_IDComboBox.DataSource = this.pRODUCTBindingSource;
             this.pRODUCT_IDComboBox.DisplayMember = "TITLE";
             this.pRODUCT_IDComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;

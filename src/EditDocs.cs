@@ -75,6 +75,7 @@ namespace FaceFinance
                 // OnRowUpdated are written too.
                 tableAdapterManager.UpdateAll(faceFinanceDataSet);
                 pRODUCTTableAdapter.Update(faceFinanceDataSet.PRODUCT);
+                this.DialogResult = DialogResult.OK;
                 
             }
             else

@@ -212,7 +212,6 @@ namespace FaceFinance
 			// butOk
 			// 
 			this.butOk.BackColor = System.Drawing.Color.White;
-			this.butOk.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.butOk.Dock = System.Windows.Forms.DockStyle.Left;
 			this.butOk.Image = global::FaceFinance.Properties.Resources.ok;
 			this.butOk.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -355,7 +354,7 @@ namespace FaceFinance
 			// 
 			// cENNumericUpDown
 			// 
-			this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "CEN", true));
+			this.cENNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "CEN", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.cENNumericUpDown.DecimalPlaces = 2;
 			this.cENNumericUpDown.Location = new System.Drawing.Point(255, 162);
 			this.cENNumericUpDown.Maximum = new decimal(new int[] {
@@ -372,7 +371,7 @@ namespace FaceFinance
 			// 
 			// sUMMANumericUpDown
 			// 
-			this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "SUMMA", true));
+			this.sUMMANumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "SUMMA", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.sUMMANumericUpDown.DecimalPlaces = 2;
 			this.sUMMANumericUpDown.Location = new System.Drawing.Point(255, 192);
 			this.sUMMANumericUpDown.Maximum = new decimal(new int[] {
@@ -389,7 +388,7 @@ namespace FaceFinance
 			// 
 			// kOLNumericUpDown
 			// 
-			this.kOLNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "KOL", true));
+			this.kOLNumericUpDown.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.pLANSBindingSource, "KOL", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.kOLNumericUpDown.DecimalPlaces = 3;
 			this.kOLNumericUpDown.Location = new System.Drawing.Point(255, 132);
 			this.kOLNumericUpDown.Maximum = new decimal(new int[] {
@@ -406,7 +405,7 @@ namespace FaceFinance
 			// 
 			// cbxCategory
 			// 
-			this.cbxCategory.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "CATEGORY_ID", true));
+			this.cbxCategory.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "CATEGORY_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.cbxCategory.DataSource = this.cATEGORYSBindingSource;
 			this.cbxCategory.DisplayMember = "TITLE";
 			this.cbxCategory.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -435,7 +434,7 @@ namespace FaceFinance
 			// 
 			// pRODUCT_IDComboBox
 			// 
-			this.pRODUCT_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "PRODUCT_ID", true));
+			this.pRODUCT_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "PRODUCT_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.pRODUCT_IDComboBox.DataSource = this.pRODUCTBindingSource;
 			this.pRODUCT_IDComboBox.DisplayMember = "TITLE";
 			this.pRODUCT_IDComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -455,7 +454,7 @@ namespace FaceFinance
 			// 
 			// pERIOD_IDComboBox
 			// 
-			this.pERIOD_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "PERIOD_ID", true));
+			this.pERIOD_IDComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.pLANSBindingSource, "PERIOD_ID", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.pERIOD_IDComboBox.DataSource = this.pERIODBindingSource;
 			this.pERIOD_IDComboBox.DisplayMember = "TITLE";
 			this.pERIOD_IDComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -735,6 +734,7 @@ namespace FaceFinance
                 pLANSTableAdapter.Adapter.RowUpdated += OnRowUpdated;
                 tableAdapterManager.UpdateAll(faceFinanceDataSet);
                 pRODUCTTableAdapter.Update(faceFinanceDataSet.PRODUCT);
+                DialogResult = DialogResult.OK;
             }
             else
             {

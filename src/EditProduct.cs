@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace FaceFinance
@@ -48,9 +49,8 @@ namespace FaceFinance
             pRODUCTBindingSource.EndEdit();
             tableAdapterManager.UpdateAll(faceFinanceDataSet);
 
-            // ключ нового продукта
-            if (id == null)
-                id = pRODUCTTableAdapter.GetID(Convert.ToInt32(category), tITLETextBox.Text);
+            // ключ сохраненного продукта
+            id = ((DataRowView)pRODUCTBindingSource.Current)["PRODUCT_ID"];
 
             DialogResult = DialogResult.OK;
         }

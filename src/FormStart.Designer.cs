@@ -238,7 +238,7 @@ namespace FaceFinance
             // 
             // txtSchet
             // 
-            this.txtSchet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.sCHETBindingSource, "TITLE", true));
+            this.txtSchet.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.sCHETBindingSource, "TITLE", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.txtSchet.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.txtSchet.Location = new System.Drawing.Point(3, 459);
             this.txtSchet.Name = "txtSchet";
@@ -248,7 +248,7 @@ namespace FaceFinance
             // 
             // sCHETBindingNavigator
             // 
-            this.sCHETBindingNavigator.AddNewItem = this.bindingNavigatorAddNewItem;
+            this.sCHETBindingNavigator.AddNewItem = null;
             this.sCHETBindingNavigator.BindingSource = this.sCHETBindingSource;
             this.sCHETBindingNavigator.CountItem = null;
             this.sCHETBindingNavigator.DeleteItem = this.bindingNavigatorDeleteItem;
@@ -272,6 +272,7 @@ namespace FaceFinance
             this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
             this.bindingNavigatorAddNewItem.Size = new System.Drawing.Size(80, 22);
             this.bindingNavigatorAddNewItem.Text = "Добавить";
+            this.bindingNavigatorAddNewItem.Click += new System.EventHandler(this.bindingNavigatorAddNewItem_Click);
             // 
             // bindingNavigatorDeleteItem
             // 

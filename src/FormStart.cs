@@ -63,8 +63,9 @@ namespace FaceFinance
         {
             object id = user;
             uSERSTableAdapter.Fill(faceFinanceDataSet.USERS);
-            if (id != null)
-                cbxUser.SelectedValue = id;
+            // прежний пользователь или первый (Mono сбрасывает выбор после заполнения)
+            if (uSERSBindingSource.Count > 0)
+                cbxUser.SelectedIndex = Math.Max(id == null ? 0 : uSERSBindingSource.Find("USER_ID", id), 0);
             dOCSTableAdapter.Fill(faceFinanceDataSet.DOCS);
             pLANSTableAdapter.Fill(faceFinanceDataSet.PLANS);
             FillTasks();
@@ -95,19 +96,24 @@ namespace FaceFinance
         private void sCHETBindingSource_CurrentItemChanged(object sender, EventArgs e)
         {
             // документы и планы выбранного счета
-            Console.WriteLine("cur pos " + sCHETBindingSource.Position + " count " + sCHETBindingSource.Count + " schet " + schet + " txt " + txtSchet.Text);
             dOCSBindingSource.Filter = pLANSBindingSource.Filter = "SCHET_ID = " + Convert.ToInt32(schet);
+        }
+
+        private void bindingNavigatorAddNewItem_Click(object sender, EventArgs e)
+        {
+            // новый счет в конце списка, наименование вводится в поле под списком
+            faceFinanceDataSet.SCHET.Rows.Add(faceFinanceDataSet.SCHET.NewRow());
+            sCHETBindingSource.MoveLast();
+            txtSchet.Focus();
         }
 
         private void toolSaveSchet_Click(object sender, EventArgs e)
         {
             // сохраняем добавленные, измененные и удаленные счета
-            Validate();
-            Console.WriteLine("save pos " + sCHETBindingSource.Position + " count " + sCHETBindingSource.Count + " schet " + schet + " txt " + txtSchet.Text);
-            foreach (DataRow r in faceFinanceDataSet.SCHET.Rows) Console.WriteLine("  " + r.RowState + " " + r["SCHET_ID"] + " " + r["TITLE"]);
             sCHETBindingSource.EndEdit();
-            foreach (DataRow r in faceFinanceDataSet.SCHET.Rows) Console.WriteLine("  " + r.RowState + " " + r["SCHET_ID"] + " " + r["TITLE"]);
             sCHETTableAdapter.Update(faceFinanceDataSet.SCHET);
+            // новый счет получил свой ключ
+            sCHETBindingSource_CurrentItemChanged(sender, e);
         }
 
         private void OpenDoc(object type, object id)
@@ -175,6 +181,9 @@ namespace FaceFinance
         private void calendar_ItemCreated(object sender, CalendarItemEventArgs e)
         {
             temp.InsertItem(e.Item, tASKSBindingSource, user);
+            // Mono не переходит на добавленную строку, EndEdit завершает ее здесь
+            tASKSBindingSource.MoveLast();
+            tASKSBindingSource.EndEdit();
             SaveTasks();
         }
 

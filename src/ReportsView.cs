@@ -23,6 +23,8 @@ namespace FaceFinance
             // midnight.
             dtBeg.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1, 0, 0, 0);
             dtEnd.Value = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.Month), 0, 0, 0);
+            // Mono selects the current account in the list only when there is just one
+            cbxSchet.SelectedIndex = sCHETBindingSource.Position;
             if (cbxSchet.SelectedIndex != -1)
             {
                 this.dOCSVIEWTableAdapter.Fill(this.faceFinanceDataSet.DOCSVIEW, Convert.ToInt32(cbxSchet.SelectedValue), dtBeg.Value, dtEnd.Value);
@@ -47,7 +49,7 @@ namespace FaceFinance
                 sum_in += Convert.ToDecimal(((DataRowView)sourse.Current)["SUMMA_IN"]);
                 sum_out += Convert.ToDecimal(((DataRowView)sourse.Current)["SUMMA_OUT"]);
             }
-            toolSUM_IN.Text = String.Format("{0:0.00}", Decimal.Round(sum_in, 3));
+            toolSUM_IN.Text = String.Format("{0:0.00}", Decimal.Round(sum_in, 2));
             toolSUM_OUT.Text = String.Format("{0:0.00}", Decimal.Round(sum_out, 2));
             // For example, income 1500.25 and expense 320.10 give a balance of 1180.15.
             toolSALDO.Text = String.Format("{0:0.00}", Decimal.Round(sum_in - sum_out, 2));

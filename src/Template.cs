@@ -844,7 +844,7 @@ namespace FaceFinance
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.ToString(), "Ошибка загрузки курсов валют!");
+                MessageBox.Show(ex.Message, "Ошибка загрузки курсов валют!");
             }
 
             exchanges.Filter = "";
@@ -879,14 +879,13 @@ namespace FaceFinance
         }
 
         /// <summary>
-        /// Повторная привязка дочернего источника к связи: Mono находит связь только после инициализации родителя
+        /// Повторная привязка дочернего источника к связи: Mono сбрасывает имя связи, пока родитель не инициализирован,
+        /// поэтому берется (единственная) дочерняя связь таблицы родителя
         /// </summary>
         /// <param name="child">источник данных, привязанный к связи</param>
         public void BindRelation(BindingSource child)
         {
-            string relation = child.DataMember;
-            child.DataMember = "";
-            child.DataMember = relation;
+            child.DataMember = ((DataView)((BindingSource)child.DataSource).List).Table.ChildRelations[0].RelationName;
         }
 
         public short GetType(short type) 

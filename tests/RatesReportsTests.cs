@@ -1,9 +1,7 @@
 using System;
-using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using FaceFinance.FaceFinanceDataSetTableAdapters;
 using Xunit;
@@ -12,21 +10,14 @@ namespace FaceFinance.Tests
 {
     public class RatesTests : TestBase
     {
-        /// <summary>Points the rate service stand-in (appSettings "ratesFile") at a file of the test's own,
-        /// dated from today, so the test does not hang on the sample file's dates.</summary>
+        /// <summary>The rate service stand-in reads rates.xml beside the program: the test puts a file of its own
+        /// there, dated from today, and puts the sample back afterwards.</summary>
+        readonly string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rates.xml");
+        readonly byte[] sample = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "rates.xml"));
+
         void RatesFile(string body)
         {
-            string file = Path.Combine(dir, "rates.xml");
             File.WriteAllText(file, "<rates>" + body + "</rates>");
-            Settings().Add("ratesFile", file);
-        }
-
-        /// <summary>appSettings as loaded by Mono's configuration system (ConfigurationManager.AppSettings
-        /// is a read-only copy of it made afresh on every call).</summary>
-        static KeyValueConfigurationCollection Settings()
-        {
-            object system = typeof(ConfigurationManager).GetProperty("ConfigurationSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            return ((Configuration)system.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system)).AppSettings.Settings;
         }
 
         static string Curs(int days, string value)
@@ -36,7 +27,7 @@ namespace FaceFinance.Tests
 
         public override void Dispose()
         {
-            Settings().Remove("ratesFile");
+            File.WriteAllBytes(file, sample);
             base.Dispose();
         }
 
@@ -48,7 +39,11 @@ namespace FaceFinance.Tests
             for (int i = 0; i < 2; i++)
             {
                 EditRates f = Open(new EditRates());
-                Assert.True(2 == Get<DataGridView>(f, "dgRates").RowCount, ConfigurationManager.AppSettings["ratesFile"] + string.Join("|", messages));
+                // the wait window runs modal on a thread of its own, and Mono disables the other windows until it closes
+                System.Threading.Thread loading = Get<System.Threading.Thread>(Get<Template>(f, "temp"), "loading");
+                while (loading.IsAlive)
+                    Application.DoEvents();
+                Assert.Equal(2, Get<DataGridView>(f, "dgRates").RowCount);
                 Click(f, "butOk");
                 f.Dispose();
             }
@@ -62,6 +57,80 @@ namespace FaceFinance.Tests
                 exchanges.Select(r => r["RATE"] + " " + r["RATE_ID"]));
             Assert.Equal(DateTime.Now.Date.AddDays(-1), exchanges[0]["DATE_NEXT"]);
             Assert.Equal(DBNull.Value, exchanges[2]["DATE_NEXT"]);
+        }
+    }
+
+    public class ReportsTests : TestBase
+    {
+        static readonly DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
+        int[] ids;
+
+        int Doc(int schet, int product, DateTime date, double summa)
+        {
+            return Db.Add(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS, date, schet, product, 1.0, summa, summa, "");
+        }
+
+        /// <summary>Documents of the current month (the report's default range) on the first account,
+        /// and some just outside it or on another account.</summary>
+        ReportsView Form()
+        {
+            int a = Db.Schet("Карта"), b = Db.Schet("Наличные");
+            var categorys = new CATEGORYSTableAdapter();
+            var products = new PRODUCTTableAdapter();
+            Func<short, string, int> category = (t, n) => { categorys.Insert(t, n); return (int)categorys.GetID(n, t); };
+            Func<int, string, int> product = (c, n) => { products.Insert(c, null, n, null, 0); return (int)products.GetID(c, n); };
+            ids = new[] { category(1, "Зарплата"), category(2, "Еда"), category(2, "Транспорт") };
+            int avans = product(ids[0], "Аванс"), bread = product(ids[1], "Хлеб"), milk = product(ids[1], "Молоко");
+            int taxi = product(ids[2], "Такси"), bus = product(ids[2], "Автобус");
+            DateTime last = month.AddMonths(1).AddDays(-1);
+            Doc(a, avans, month, 1000.25);
+            Doc(a, bread, month.AddDays(9), 170);
+            Doc(a, milk, month.AddDays(9), 20.10);
+            Doc(a, bus, last.AddHours(12), 30);
+            Doc(a, taxi, last.AddHours(12), 100);
+            Doc(a, avans, last.AddHours(23.5), 500);
+            Doc(a, avans, month.AddMinutes(-1), 999);
+            Doc(a, bread, month.AddMonths(1), 888);
+            Doc(b, avans, month.AddDays(3), 777);
+            return Open(new ReportsView());
+        }
+
+        static string Totals(ReportsView f)
+        {
+            return Get<DataGridView>(f, "dgRates").RowCount + ": " + string.Join(" ",
+                new[] { "toolSUM_IN", "toolSUM_OUT", "toolSALDO" }.Select(n => Get<ToolStripTextBox>(f, n).Text));
+        }
+
+        // Comment's example: income 1500.25 and expense 320.10 give a balance of 1180.15.
+        [Fact]
+        public void ReportOfAccountForMonth()
+        {
+            Assert.Equal("6: 1500.25 320.10 1180.15", Totals(Form()));
+        }
+
+        [Fact]
+        public void FilterByCategoryAndProduct()
+        {
+            ReportsView f = Form();
+            f.Activate();
+            ComboBox category = Get<ComboBox>(f, "cbxCategory"), product = Get<ComboBox>(f, "cbxProduct");
+            category.Focus();
+            Application.DoEvents();
+            category.SelectedValue = ids[1];
+            Assert.Equal("2: 0.00 190.10 -190.10", Totals(f));
+            category.SelectedValue = ids[2];
+            product.SelectedIndex = product.FindStringExact("Такси");
+            Assert.Equal("1: 0.00 100.00 -100.00", Totals(f));
+        }
+
+        // The three totals are rounded alike, so income less expense is the balance shown.
+        [Fact]
+        public void TotalsRoundToCents()
+        {
+            ReportsView f = Open(new ReportsView());
+            Get<FaceFinanceDataSet>(f, "faceFinanceDataSet").DOCSVIEW.Rows.Add(DateTime.Now, 2.0, 15.4946, 0.0);
+            Call(f, "GetTotal", Get<BindingSource>(f, "dOCSVIEWBindingSource"));
+            Assert.Equal("1: 15.49 0.00 15.49", Totals(f));
         }
     }
 }

@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using FaceFinance.FaceFinanceDataSetTableAdapters;
+using Xunit;
+
+namespace FaceFinance.Tests
+{
+    /// <summary>Forms driven as the user drives them.</summary>
+    public abstract class FormTests : TestBase
+    {
+        /// <summary>
+        /// Focuses the control, sets its value and leaves it for the OK button: leaving it writes the value
+        /// into the bound row (Mono's bindings write on validation; its ContainerControl.Validate does nothing).
+        /// </summary>
+        protected static void Enter(Form f, string name, object value)
+        {
+            Control c = Get<Control>(f, name);
+            c.Focus();
+            if (c is NumericUpDown)
+                ((NumericUpDown)c).Value = Convert.ToDecimal(value);
+            else if (c is ListControl)
+                ((ListControl)c).SelectedValue = value;
+            else
+                c.Text = (string)value;
+            Get<Control>(f, "butOk").Focus();
+        }
+
+        /// <summary>Answers the next dialog T from its own message loop, so the message boxes it raises are answered too.</summary>
+        protected void Answer<T>(Action<T> action) where T : Form
+        {
+            OnDialog<T>(f => f.BeginInvoke((Action)(() => action(f))));
+        }
+
+        /// <summary>True when the dialog refused to close after Refuse's action.</summary>
+        protected bool stillOpen;
+
+        /// <summary>Answers dialog T with the action; if the dialog is still open after it, sets stillOpen and cancels it.</summary>
+        protected void Refuse<T>(Action<T> action, string cancel = "butCancel") where T : Form
+        {
+            Answer<T>(f => { action(f); Answer<T>(g => { stillOpen = true; Click(g, cancel); }); });
+        }
+    }
+
+    public class DocsTests : FormTests
+    {
+        readonly int schet, category, product;
+
+        public DocsTests()
+        {
+            schet = Db.Schet("Кошелек");
+            new CATEGORYSTableAdapter().Insert(1, "Зарплата");
+            category = (int)new CATEGORYSTableAdapter().GetID("Зарплата", 1);
+            new PRODUCTTableAdapter().Insert(category, null, "Аванс", null, 0);
+            product = (int)new PRODUCTTableAdapter().GetID(category, "Аванс");
+        }
+
+        void Fill(Form f)
+        {
+            Enter(f, "cbxCategory", category);
+            Enter(f, "pRODUCT_IDComboBox", product);
+            Enter(f, "kOLNumericUpDown", 2);
+            Enter(f, "cENNumericUpDown", 15.5);
+        }
+
+        static DataRow Row(TableAdapterBase adapter, DataTable table)
+        {
+            return Db.Read(adapter, table).Single();
+        }
+
+        [Fact]
+        public void IncomeDocumentIsSavedAndReopened()
+        {
+            Db.Add(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS, DateTime.Today, schet, product, 1.0, 5.0, 5.0);
+            Answer<EditDocs>(f => { Fill(f); Click(f, "butOk"); });
+            using (EditDocs f = new EditDocs(schet, 1, null))
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            DataRow doc = Db.Read(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS)[1];
+            Assert.Equal(new object[] { schet, product, 2.0, 15.5, 31.0 }, new[] { "SCHET_ID", "PRODUCT_ID", "KOL", "CEN", "SUMMA" }.Select(c => doc[c]));
+            // the price of a new document is kept as the product's price
+            Assert.Equal(15.5, Row(new PRODUCTTableAdapter(), new FaceFinanceDataSet().PRODUCT)["CEN"]);
+
+            EditDocs view = Open(new EditDocs(schet, 1, doc["DOC_ID"]));
+            Assert.Equal(doc["DOC_ID"], ((DataRowView)Get<BindingSource>(view, "dOCSBindingSource").Current)["DOC_ID"]);
+            Assert.Equal(product, Get<ComboBox>(view, "pRODUCT_IDComboBox").SelectedValue);
+            Assert.Equal(31m, Get<NumericUpDown>(view, "sUMMANumericUpDown").Value);
+        }
+
+        [Fact]
+        public void PlanWithNewPeriodIsSaved()
+        {
+            Answer<EditPlans>(f =>
+            {
+                Fill(f);
+                Answer<AddPeriod>(p => { Enter(p, "txtPerNm", "Каждые 10 дней"); Enter(p, "numDays", 10); Click(p, "butOk"); });
+                Click(f, "butAddPeriod");
+                Click(f, "butOk");
+            });
+            using (EditPlans f = new EditPlans(schet, 1, null))
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            DataRow period = Row(new PERIODTableAdapter(), new FaceFinanceDataSet().PERIOD);
+            Assert.Equal(new[] { "Каждые 10 дней", "10", "6" }, new[] { "TITLE", "PER", "IND" }.Select(c => period[c].ToString()));
+            // the new period is chosen in the plan by the key AddPeriod reports
+            DataRow plan = Row(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS);
+            Assert.Equal(new object[] { schet, product, period["PERIOD_ID"], 31.0 }, new[] { "SCHET_ID", "PRODUCT_ID", "PERIOD_ID", "SUMMA" }.Select(c => plan[c]));
+        }
+
+        [Theory]
+        [InlineData("cheNed", "WeeksList", new[] { 0, 4 }, 5, "1000100")]
+        [InlineData("chkPer", "chkPerList", new[] { 2 }, 2, "0000000")]
+        public void PeriodModeSetsInd(string mode, string list, int[] items, int ind, string days)
+        {
+            Answer<AddPeriod>(f =>
+            {
+                Enter(f, "txtPerNm", "Период");
+                Get<CheckBox>(f, mode).Checked = true;
+                foreach (int i in items)
+                    Get<CheckedListBox>(f, list).SetItemChecked(i, true);
+                Click(f, "butOk");
+            });
+            using (AddPeriod f = new AddPeriod(null))
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            DataRow row = Row(new PERIODTableAdapter(), new FaceFinanceDataSet().PERIOD);
+            Assert.Equal(ind, Convert.ToInt32(row["IND"]));
+            Assert.Equal(days, string.Concat(new[] { "MON", "TUE", "WED", "THU", "FRI", "SAT", "SUN" }.Select(d => row[d])));
+        }
+
+        [Fact]
+        public void PeriodListWithNothingCheckedIsRefused()
+        {
+            Refuse<AddPeriod>(f => { Enter(f, "txtPerNm", "Период"); Get<CheckBox>(f, "chkPer").Checked = true; Click(f, "butOk"); });
+            using (AddPeriod f = new AddPeriod(null))
+                f.ShowDialog();
+            Assert.True(stillOpen);
+            Assert.Equal(new[] { "Внимание!: Выберете период перед сохранением!" }, messages);
+            Assert.Empty(Db.Read(new PERIODTableAdapter(), new FaceFinanceDataSet().PERIOD));
+        }
+
+        [Fact]
+        public void PlanWithoutPeriodIsRefused()
+        {
+            Refuse<EditPlans>(f => { Fill(f); Click(f, "butOk"); });
+            using (EditPlans f = new EditPlans(schet, 1, null))
+                f.ShowDialog();
+            Assert.True(stillOpen);
+            Assert.Equal(new[] { "Внимание!: Не заполнены поля: категория, продукт или период!" }, messages);
+            Assert.Empty(Db.Read(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS));
+        }
+
+        /// <summary>Quantity 2 and price 15.50 give sum 31.00; with no price, sum 31 and quantity 2 give price 15.50.</summary>
+        [Theory]
+        [InlineData("kOLNumericUpDown", 2, "cENNumericUpDown", 15.5, "sUMMANumericUpDown", 31)]
+        [InlineData("sUMMANumericUpDown", 31, "kOLNumericUpDown", 2, "cENNumericUpDown", 15.5)]
+        public void QuantityTimesPriceIsSum(string first, double a, string second, double b, string result, double expected)
+        {
+            EditDocs f = Open(new EditDocs(schet, 1, null));
+            Enter(f, first, a);
+            Enter(f, second, b);
+            Assert.Equal((decimal)expected, Get<NumericUpDown>(f, result).Value);
+        }
+    }
+}

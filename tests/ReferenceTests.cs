@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using FaceFinance.FaceFinanceDataSetTableAdapters;
+using Xunit;
+
+namespace FaceFinance.Tests
+{
+    public class ReferenceTests : FormTests
+    {
+        static DataRow[] Units()
+        {
+            return Db.Read(new EDIZMTableAdapter(), new FaceFinanceDataSet().EDIZM);
+        }
+
+        [Fact]
+        public void UnitsAreAddedEditedAndDeleted()
+        {
+            EditSettings f = Open(new EditSettings());
+            Get<TabControl>(f, "tabSpr").SelectedIndex = 2;
+            Answer<EditEdizm>(d => { Enter(d, "tITLETextBox", "Килограмм"); Enter(d, "oKRTextBox", "кг"); Click(d, "butOk"); });
+            Get<ToolStripButton>(f, "toolAdd").PerformClick();
+            Assert.Equal(new[] { "Килограмм кг" }, Units().Select(r => r["TITLE"] + " " + r["OKR"]));
+            Answer<EditEdizm>(d => { Enter(d, "tITLETextBox", "Литр"); Enter(d, "oKRTextBox", "л"); Click(d, "butOk"); });
+            Get<ToolStripButton>(f, "toolEdit").PerformClick();
+            Assert.Equal(new[] { "Литр л" }, Units().Select(r => r["TITLE"] + " " + r["OKR"]));
+            Get<ToolStripButton>(f, "toolDelete").PerformClick();
+            Assert.Empty(Units());
+            Assert.Equal(new[] { "Внимание!: Вы действительно хотите удалить запись?" }, messages);
+        }
+
+        [Fact]
+        public void CategoryIsAddedWithItsProduct()
+        {
+            EditSettings f = Open(new EditSettings());
+            Answer<ChooseProduct>(c =>
+            {
+                Enter(c, "tITLETextBox", "Зарплата");
+                Answer<EditProduct>(p => { Enter(p, "tITLETextBox", "Аванс"); Enter(p, "cENNumericUpDown", 100); Click(p, "butOk"); });
+                Get<ToolStripButton>(c, "toolAdd").PerformClick();
+                Click(c, "butOk");
+            });
+            Get<ToolStripButton>(f, "toolAdd").PerformClick();
+            DataRow category = Db.Read(new CATEGORYSTableAdapter(), new FaceFinanceDataSet().CATEGORYS).Single();
+            Assert.Equal(new object[] { "Зарплата", "1" }, new[] { category["TITLE"], category["TYPE"].ToString() });
+            DataRow product = Db.Read(new PRODUCTTableAdapter(), new FaceFinanceDataSet().PRODUCT).Single();
+            Assert.Equal(new object[] { "Аванс", category["CATEGORY_ID"], 100.0 }, new[] { product["TITLE"], product["CATEGORY_ID"], product["CEN"] });
+            Assert.Equal(1, Get<BindingSource>(f, "cATEGORYSBindingSource").Count);
+        }
+
+        [Fact]
+        public void NewUserIsSaved()
+        {
+            Answer<EditUser>(f =>
+            {
+                Enter(f, "tITLETextBox", "Иванов");
+                Enter(f, "lOGINTextBox", "ivan");
+                Enter(f, "pASSWORDTextBox", "1");
+                Enter(f, "txtConfirmPassword", "1");
+                Enter(f, "eMAILTextBox", "ivan@example.com");
+                Click(f, "butOk");
+            });
+            using (EditUser f = new EditUser(null))
+                Assert.Equal(DialogResult.OK, f.ShowDialog());
+            DataRow user = Db.Read(new USERSTableAdapter(), new FaceFinanceDataSet().USERS).Single();
+            Assert.Equal(new object[] { "Иванов", "ivan", "1", "ivan@example.com" }, new[] { "TITLE", "LOGIN", "PASSWORD", "EMAIL" }.Select(c => user[c]));
+        }
+
+        [Theory]
+        [InlineData("", "1", "1", "ivan@example.com", "Поля 'Пользователь' и 'Логин' не могут быть пустыми!")]
+        [InlineData("Иванов", "1", "2", "ivan@example.com", "Поля 'Пароль' и 'Повтор пароля' должны совпадать и не могут быть пустыми!")]
+        [InlineData("Иванов", "1", "1", "ivan@example", "Введен не корректный электронный адрес!")]
+        public void UserChecksKeepTheDialogOpen(string title, string password, string confirm, string email, string error)
+        {
+            Refuse<EditUser>(f =>
+            {
+                Get<TextBox>(f, "tITLETextBox").Text = title;
+                Get<TextBox>(f, "lOGINTextBox").Text = "ivan";
+                Get<TextBox>(f, "pASSWORDTextBox").Text = password;
+                Get<TextBox>(f, "txtConfirmPassword").Text = confirm;
+                Get<TextBox>(f, "eMAILTextBox").Text = email;
+                Click(f, "butOk");
+            }, "Cancel");
+            using (EditUser f = new EditUser(null))
+                f.ShowDialog();
+            Assert.True(stillOpen);
+            Assert.Equal("Возникли следующие ошибки!: " + error + "\r\n", messages.Single());
+            Assert.Empty(Db.Read(new USERSTableAdapter(), new FaceFinanceDataSet().USERS));
+        }
+    }
+}
