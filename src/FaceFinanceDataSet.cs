@@ -563,13 +563,12 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
         public enum UpdateOrderOption
         {
             InsertUpdateDelete = 0,
-            UpdateInsertDelete = 1,
         }
-
-        private SqlCeConnection _connection;
 
         public UpdateOrderOption UpdateOrder { get; set; }
         public bool BackupDataSetBeforeUpdate { get; set; }
+        // соединение задано - работаем в нем, иначе в соединении первого адаптера
+        public SqlCeConnection Connection { get; set; }
         public USERSTableAdapter USERSTableAdapter { get; set; }
         public SCHETTableAdapter SCHETTableAdapter { get; set; }
         public CATEGORYSTableAdapter CATEGORYSTableAdapter { get; set; }
@@ -584,54 +583,22 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
         public CATEGORYSFLTTableAdapter CATEGORYSFLTTableAdapter { get; set; }
         public PRODUCTFLTTableAdapter PRODUCTFLTTableAdapter { get; set; }
 
-        // заданные адаптеры, родительские таблицы раньше дочерних
-        private List<TableAdapterBase> Adapters
-        {
-            get
-            {
-                List<TableAdapterBase> adapters = new List<TableAdapterBase>(new TableAdapterBase[] { USERSTableAdapter, SCHETTableAdapter,
-                    CATEGORYSTableAdapter, EDIZMTableAdapter, PRODUCTTableAdapter, PERIODTableAdapter, DOCSTableAdapter, PLANSTableAdapter,
-                    TASKSTableAdapter, RATESTableAdapter, EXCHANGESTableAdapter, CATEGORYSFLTTableAdapter, PRODUCTFLTTableAdapter });
-                adapters.RemoveAll(adapter => adapter == null);
-                return adapters;
-            }
-        }
-
-        public SqlCeConnection Connection
-        {
-            get
-            {
-                if (_connection != null)
-                    return _connection;
-                List<TableAdapterBase> adapters = Adapters;
-                return adapters.Count == 0 ? null : adapters[0].Connection;
-            }
-            set { _connection = value; }
-        }
-
         public virtual int UpdateAll(FaceFinanceDataSet dataSet)
         {
-            if (dataSet == null)
-                throw new ArgumentNullException("dataSet");
             if (!dataSet.HasChanges())
                 return 0;
-            SqlCeConnection workConnection = Connection;
-            if (workConnection == null)
-                throw new ApplicationException("TableAdapterManager contains no connection information. Set each TableAdapterManager TableAdapter property to a valid TableAdapter instance.");
-            List<TableAdapterBase> adapters = Adapters;
+            // заданные адаптеры, родительские таблицы раньше дочерних
+            List<TableAdapterBase> adapters = new List<TableAdapterBase>(new TableAdapterBase[] { USERSTableAdapter, SCHETTableAdapter,
+                CATEGORYSTableAdapter, EDIZMTableAdapter, PRODUCTTableAdapter, PERIODTableAdapter, DOCSTableAdapter, PLANSTableAdapter,
+                TASKSTableAdapter, RATESTableAdapter, EXCHANGESTableAdapter, CATEGORYSFLTTableAdapter, PRODUCTFLTTableAdapter });
+            adapters.RemoveAll(adapter => adapter == null);
+            SqlCeConnection workConnection = Connection ?? adapters[0].Connection;
             List<SqlCeConnection> revertConnections = adapters.ConvertAll(adapter => adapter.Connection);
             bool workConnOpened = workConnection.State == ConnectionState.Closed;
             if (workConnOpened)
                 workConnection.Open();
             SqlCeTransaction workTransaction = workConnection.BeginTransaction();
             List<DataRow> allChangedRows = new List<DataRow>();
-            List<DataRow> allAddedRows = new List<DataRow>();
-            DataSet backupDataSet = null;
-            if (BackupDataSetBeforeUpdate)
-            {
-                backupDataSet = new DataSet();
-                backupDataSet.Merge(dataSet);
-            }
 
             // строки таблиц адаптеров в этом состоянии, еще не сохраненные
             int UpdateRows(IEnumerable<TableAdapterBase> list, DataViewRowState state)
@@ -642,8 +609,6 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
                     List<DataRow> rows = new List<DataRow>(dataSet.Tables[adapter.TableName].Select(null, null, state));
                     rows.RemoveAll(row => allChangedRows.Contains(row));
                     allChangedRows.AddRange(rows);
-                    if (state == DataViewRowState.Added)
-                        allAddedRows.AddRange(rows);
                     count += adapter.Update(rows.ToArray());
                 }
                 return count;
@@ -657,12 +622,8 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
                     adapter.Transaction = workTransaction;
                     adapter.Adapter.AcceptChangesDuringUpdate = false;
                 }
-                int result = 0;
-                if (UpdateOrder == UpdateOrderOption.UpdateInsertDelete)
-                    result += UpdateRows(adapters, DataViewRowState.ModifiedCurrent);
-                result += UpdateRows(adapters, DataViewRowState.Added);
-                if (UpdateOrder == UpdateOrderOption.InsertUpdateDelete)
-                    result += UpdateRows(adapters, DataViewRowState.ModifiedCurrent);
+                int result = UpdateRows(adapters, DataViewRowState.Added);
+                result += UpdateRows(adapters, DataViewRowState.ModifiedCurrent);
                 List<TableAdapterBase> reverse = new List<TableAdapterBase>(adapters);
                 reverse.Reverse();
                 result += UpdateRows(reverse, DataViewRowState.Deleted);
@@ -674,20 +635,6 @@ namespace FaceFinance.FaceFinanceDataSetTableAdapters
             catch
             {
                 workTransaction.Rollback();
-                if (backupDataSet != null)
-                {
-                    dataSet.Clear();
-                    dataSet.Merge(backupDataSet);
-                }
-                else
-                {
-                    // вставленные строки снова ждут вставки
-                    foreach (DataRow row in allAddedRows)
-                    {
-                        row.AcceptChanges();
-                        row.SetAdded();
-                    }
-                }
                 throw;
             }
             finally

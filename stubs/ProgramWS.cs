@@ -1,9 +1,8 @@
 // Stand-in for the maker's web service client (service reference FaceFinance.Services): error reports,
-// trial activation, mail reminders. Reports and tasks are kept as small XML files in local folders
-// (appSettings "supportFolder" and "tasksFolder", default "support" and "tasks" beside the program).
+// trial activation, mail reminders. Reports and tasks are kept as small XML files in the folders
+// "support" and "tasks" beside the program.
 // The activation (licence) server always refuses.
 using System;
-using System.Configuration;
 using System.IO;
 using System.Xml.Serialization;
 
@@ -39,9 +38,9 @@ namespace FaceFinance.Services
 
     public class ProgramWSClient
     {
-        private static string Folder(string key, string name)
+        private static string Folder(string name)
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, ConfigurationManager.AppSettings[key] ?? name);
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
             Directory.CreateDirectory(path);
             return path;
         }
@@ -55,7 +54,7 @@ namespace FaceFinance.Services
         /// <summary>Stores the error report; 0 when stored.</summary>
         public int error(errorInfo info)
         {
-            Save(Path.Combine(Folder("supportFolder", "support"), DateTime.Now.ToString("yyyyMMdd-HHmmss-") + Guid.NewGuid() + ".xml"), info);
+            Save(Path.Combine(Folder("support"), DateTime.Now.ToString("yyyyMMdd-HHmmss-") + Guid.NewGuid() + ".xml"), info);
             return 0;
         }
 
@@ -70,13 +69,13 @@ namespace FaceFinance.Services
         {
             if (string.IsNullOrEmpty(id))
                 id = Guid.NewGuid().ToString();
-            Save(Path.Combine(Folder("tasksFolder", "tasks"), id + ".xml"), info);
+            Save(Path.Combine(Folder("tasks"), id + ".xml"), info);
             return 0;
         }
 
         public void remove(string id, string app)
         {
-            File.Delete(Path.Combine(Folder("tasksFolder", "tasks"), id + ".xml"));
+            File.Delete(Path.Combine(Folder("tasks"), id + ".xml"));
         }
     }
 }

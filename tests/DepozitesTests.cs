@@ -8,49 +8,6 @@ using Xunit;
 
 namespace FaceFinance.Tests
 {
-    /// <summary>Rows written straight through the adapters, as the other forms would leave them.</summary>
-    static class Db
-    {
-        /// <summary>Adds a row (key first, left to the database) and saves it; returns its key.</summary>
-        public static int Add(TableAdapterBase adapter, DataTable table, params object[] values)
-        {
-            DataRow row = table.Rows.Add(new object[] { null }.Concat(values).ToArray());
-            adapter.Update(table);
-            return Convert.ToInt32(row[0]);
-        }
-
-        public static int User()
-        {
-            return Add(new USERSTableAdapter(), new FaceFinanceDataSet().USERS, "Иванов", "ivan", "1", "ivan@example.com");
-        }
-
-        public static int Schet(string title)
-        {
-            return Add(new SCHETTableAdapter(), new FaceFinanceDataSet().SCHET, title);
-        }
-
-        /// <summary>All rows of the table as the database holds them.</summary>
-        public static DataRow[] Read(TableAdapterBase adapter, DataTable table)
-        {
-            table.DataSet.EnforceConstraints = false;
-            adapter.Fill(table);
-            return table.Select();
-        }
-
-        /// <summary>Saved documents as "date note sum type", by date and note.</summary>
-        public static string[] Docs()
-        {
-            return Read(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS).OrderBy(d => d["DATE_TRN"]).ThenBy(d => d["NOTE_TRN"])
-                .Select(d => string.Format("{0:dd.MM.yyyy} {1} {2} {3}", d["DATE_TRN"], d["NOTE_TRN"], d["SUMMA"], d["TYPE"])).ToArray();
-        }
-
-        /// <summary>The stand-in service's stored task for an IMPORT_ID (it keeps them beside the program).</summary>
-        public static string TaskFile(string id)
-        {
-            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tasks", id + ".xml");
-        }
-    }
-
     public class DepozitesTests : TestBase
     {
         /// <summary>The calculator opened on 20 March 2026 with these values; tiers are switched on before it

@@ -7,42 +7,6 @@ using Xunit;
 
 namespace FaceFinance.Tests
 {
-    /// <summary>Forms driven as the user drives them.</summary>
-    public abstract class FormTests : TestBase
-    {
-        /// <summary>
-        /// Focuses the control, sets its value and leaves it for the OK button: leaving it writes the value
-        /// into the bound row (Mono's bindings write on validation; its ContainerControl.Validate does nothing).
-        /// </summary>
-        protected static void Enter(Form f, string name, object value)
-        {
-            Control c = Get<Control>(f, name);
-            c.Focus();
-            if (c is NumericUpDown)
-                ((NumericUpDown)c).Value = Convert.ToDecimal(value);
-            else if (c is ListControl)
-                ((ListControl)c).SelectedValue = value;
-            else
-                c.Text = (string)value;
-            Get<Control>(f, "butOk").Focus();
-        }
-
-        /// <summary>Answers the next dialog T from its own message loop, so the message boxes it raises are answered too.</summary>
-        protected void Answer<T>(Action<T> action) where T : Form
-        {
-            OnDialog<T>(f => f.BeginInvoke((Action)(() => action(f))));
-        }
-
-        /// <summary>True when the dialog refused to close after Refuse's action.</summary>
-        protected bool stillOpen;
-
-        /// <summary>Answers dialog T with the action; if the dialog is still open after it, sets stillOpen and cancels it.</summary>
-        protected void Refuse<T>(Action<T> action, string cancel = "butCancel") where T : Form
-        {
-            Answer<T>(f => { action(f); Answer<T>(g => { stillOpen = true; Click(g, cancel); }); });
-        }
-    }
-
     public class DocsTests : FormTests
     {
         readonly int schet, category, product;

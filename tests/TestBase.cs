@@ -1,8 +1,11 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using FaceFinance.FaceFinanceDataSetTableAdapters;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -101,6 +104,85 @@ namespace FaceFinance.Tests
             foreach (Form form in new List<Form>(Application.OpenForms.Cast()))
                 form.Dispose();
             try { Directory.Delete(dir, true); } catch { }
+        }
+    }
+
+    /// <summary>Forms driven as the user drives them.</summary>
+    public abstract class FormTests : TestBase
+    {
+        /// <summary>
+        /// Focuses the control, sets its value and leaves it for the OK button: leaving it writes the value
+        /// into the bound row (Mono's bindings write on validation; its ContainerControl.Validate does nothing).
+        /// </summary>
+        protected static void Enter(Form f, string name, object value)
+        {
+            Control c = Get<Control>(f, name);
+            c.Focus();
+            if (c is NumericUpDown)
+                ((NumericUpDown)c).Value = Convert.ToDecimal(value);
+            else if (c is ListControl)
+                ((ListControl)c).SelectedValue = value;
+            else
+                c.Text = (string)value;
+            Get<Control>(f, "butOk").Focus();
+        }
+
+        /// <summary>Answers the next dialog T from its own message loop, so the message boxes it raises are answered too.</summary>
+        protected void Answer<T>(Action<T> action) where T : Form
+        {
+            OnDialog<T>(f => f.BeginInvoke((Action)(() => action(f))));
+        }
+
+        /// <summary>True when the dialog refused to close after Refuse's action.</summary>
+        protected bool stillOpen;
+
+        /// <summary>Answers dialog T with the action; if the dialog is still open after it, sets stillOpen and cancels it.</summary>
+        protected void Refuse<T>(Action<T> action, string cancel = "butCancel") where T : Form
+        {
+            Answer<T>(f => { action(f); Answer<T>(g => { stillOpen = true; Click(g, cancel); }); });
+        }
+    }
+
+    /// <summary>Rows written straight through the adapters, as the other forms would leave them.</summary>
+    static class Db
+    {
+        /// <summary>Adds a row (key first, left to the database) and saves it; returns its key.</summary>
+        public static int Add(TableAdapterBase adapter, DataTable table, params object[] values)
+        {
+            DataRow row = table.Rows.Add(new object[] { null }.Concat(values).ToArray());
+            adapter.Update(table);
+            return Convert.ToInt32(row[0]);
+        }
+
+        public static int User()
+        {
+            return Add(new USERSTableAdapter(), new FaceFinanceDataSet().USERS, "Иванов", "ivan", "1", "ivan@example.com");
+        }
+
+        public static int Schet(string title)
+        {
+            return Add(new SCHETTableAdapter(), new FaceFinanceDataSet().SCHET, title);
+        }
+
+        /// <summary>All rows of the table as the database holds them.</summary>
+        public static DataRow[] Read(TableAdapterBase adapter, DataTable table)
+        {
+            table.DataSet.EnforceConstraints = false;
+            adapter.Fill(table);
+            return table.Select();
+        }
+
+        /// <summary>Saved documents as "date note sum type", by date and note.</summary>
+        public static string[] Docs()
+        {
+            return Read(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS).OrderBy(d => d["DATE_TRN"]).ThenBy(d => d["NOTE_TRN"])
+                .Select(d => string.Format("{0:dd.MM.yyyy} {1} {2} {3}", d["DATE_TRN"], d["NOTE_TRN"], d["SUMMA"], d["TYPE"])).ToArray();
+        }
+
+        /// <summary>The stand-in service's stored task for an IMPORT_ID (it keeps them beside the program).</summary>
+        public static string TaskFile(string id)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "tasks", id + ".xml");
         }
     }
 
