@@ -143,6 +143,9 @@ namespace FaceFinance
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    // Mono leaves the focus outside the form when the dialog closes; Windows gives
+                    // it back to the button, and the ContainsFocus handlers rely on that.
+                    butAddCategory.Focus();
                     // Products are emptied first so that refilling categories never leaves a
                     // product whose category is gone.
                     faceFinanceDataSet.PRODUCT.Clear();        
@@ -167,6 +170,8 @@ namespace FaceFinance
             {
                 if (form.ShowDialog() == DialogResult.OK)
                 {
+                    // As in butAddCategory_Click, the focus is given back to the button.
+                    butAddProduct.Focus();
                     pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
 
                     if (form.id != null)

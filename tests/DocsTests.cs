@@ -51,6 +51,19 @@ namespace FaceFinance.Tests
             Assert.Equal(31m, Get<NumericUpDown>(view, "sUMMANumericUpDown").Value);
         }
 
+        /// <summary>A category and a product added with the "+" buttons are chosen, and the product's price is filled in.</summary>
+        [Fact]
+        public void CategoryAndProductAddedFromDocumentAreChosen()
+        {
+            EditDocs f = Open(new EditDocs(schet, 1, null));
+            Answer<EditCategory>(c => { Enter(c, "tITLETextBox", "Премия"); Click(c, "butOk"); });
+            Click(f, "butAddCategory");
+            Answer<EditProduct>(p => { Enter(p, "tITLETextBox", "Годовая"); Enter(p, "cENNumericUpDown", 700); Click(p, "butOk"); });
+            Click(f, "butAddProduct");
+            Assert.Equal(new[] { "Премия", "Годовая" }, new[] { "cbxCategory", "pRODUCT_IDComboBox" }.Select(c => Get<ComboBox>(f, c).Text));
+            Assert.Equal(700m, Get<NumericUpDown>(f, "cENNumericUpDown").Value);
+        }
+
         [Fact]
         public void PlanWithNewPeriodIsSaved()
         {
