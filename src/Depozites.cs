@@ -19,6 +19,9 @@ namespace FaceFinance
         public Depozites(Object user)
         {
             InitializeComponent();
+            // Mono closes a modal form as soon as a button sets its DialogResult, before the Click
+            // handler can reset it on a refused transfer, so butImport_Click sets OK itself.
+            butImport.DialogResult = DialogResult.None;
             this.user = user;
         }
 
@@ -610,6 +613,7 @@ namespace FaceFinance
                     // The manager writes only DOCS, SCHET and TASKS. Categories and products were
                     // already written directly by GetIDProduct.
                     this.tableAdapterManager.UpdateAll(this.faceFinanceDataSet);
+                    this.DialogResult = DialogResult.OK;
 
                 }
                 else

@@ -271,6 +271,9 @@ namespace FaceFinance
 
         private void EditDocs_Shown(object sender, EventArgs e)
         {
+            // Mono has not given the form the focus yet when Shown runs; Windows has, on its first
+            // control, and the ContainsFocus handlers rely on that.
+            dATE_TRNDateTimePicker.Focus();
             cbxCategory_SelectedIndexChanged(sender, e);
         }
 

@@ -899,6 +899,8 @@ namespace FaceFinance
 
         private void EditPlans_Shown(object sender, EventArgs e)
         {
+            // As in EditDocs: Mono gives the form no focus before Shown.
+            dATE_TRNDateTimePicker.Focus();
             cbxCategory_SelectedIndexChanged(sender, e);
         }
     }

@@ -14,6 +14,8 @@ namespace FaceFinance
         public Loans(object user)
         {
             this.InitializeComponent();
+            // As in Depozites: Mono closes a modal form as soon as butImport sets its DialogResult.
+            this.butImport.DialogResult = DialogResult.None;
             this.user = user;
         }
 
@@ -75,6 +77,7 @@ namespace FaceFinance
                     // and can be mailed while the rows are saved.
                     this.tASKSTableAdapter.Adapter.RowUpdated += new SqlCeRowUpdatedEventHandler(this.OnRowUpdated);
                     this.tableAdapterManager.UpdateAll(this.faceFinanceDataSet);
+                    base.DialogResult = DialogResult.OK;
                 }
                 else
                 {

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FaceFinance.Tests
 {
-    public class DepozitesTests : TestBase
+    public class DepozitesTests : FormTests
     {
         /// <summary>The calculator opened on 20 March 2026 with these values; tiers are switched on before it
         /// is shown (switching them resizes the form, and Mono's tool strip then fails to paint now and then).</summary>
@@ -16,7 +16,11 @@ namespace FaceFinance.Tests
         {
             Depozites f = new Depozites(Db.User());
             Get<CheckBox>(f, "cbProcentSett").Checked = tiers;
-            Open(f);
+            return Values(Open(f), summa, procent, kol, per, dovlog);
+        }
+
+        static Depozites Values(Depozites f, decimal summa, decimal procent, decimal kol, decimal per = 0, decimal dovlog = 0)
+        {
             Get<DateTimePicker>(f, "dtOpen").Value = new DateTime(2026, 3, 20);
             Get<NumericUpDown>(f, "numSumma").Value = summa;
             Get<NumericUpDown>(f, "numProcent").Value = procent;
@@ -75,6 +79,7 @@ namespace FaceFinance.Tests
             Get<RadioButton>(f, "rbBezKapital").Checked = true;
             Click(f, "butRaschet");
             Click(f, "butImport");
+            Assert.Equal(DialogResult.OK, f.DialogResult);
             Assert.Equal(new[] {
                 "20.03.2026 Открытие вклада. 100000 2",
                 "01.04.2026 Довложение на вклад. 1000 2", "01.04.2026 Начисление процентов по вкладу. 328.77 1",
@@ -89,12 +94,17 @@ namespace FaceFinance.Tests
         public void ImportNeedsCalculationAndAccount(bool calculate, int schet, string message)
         {
             Db.Schet("Вклад");
-            Depozites f = Form(100000, 10, 3);
-            if (calculate)
-                Click(f, "butRaschet");
-            Get<ComboBox>(f, "cbxSchet").SelectedIndex = schet;
-            Click(f, "butImport");
-            Assert.Equal(DialogResult.None, f.DialogResult);
+            Refuse<Depozites>(f =>
+            {
+                Values(f, 100000, 10, 3);
+                if (calculate)
+                    Click(f, "butRaschet");
+                Get<ComboBox>(f, "cbxSchet").SelectedIndex = schet;
+                Click(f, "butImport");
+            }, null);
+            using (Depozites f = new Depozites(Db.User()))
+                f.ShowDialog();
+            Assert.True(stillOpen);
             Assert.Contains(message, Assert.Single(messages));
             Assert.Empty(Db.Docs());
         }

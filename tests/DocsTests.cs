@@ -49,6 +49,8 @@ namespace FaceFinance.Tests
             Assert.Equal(doc["DOC_ID"], ((DataRowView)Get<BindingSource>(view, "dOCSBindingSource").Current)["DOC_ID"]);
             Assert.Equal(product, Get<ComboBox>(view, "pRODUCT_IDComboBox").SelectedValue);
             Assert.Equal(31m, Get<NumericUpDown>(view, "sUMMANumericUpDown").Value);
+            // reopened, its product can be changed at once
+            Assert.True(Get<ComboBox>(view, "pRODUCT_IDComboBox").Enabled);
         }
 
         /// <summary>A category and a product added with the "+" buttons are chosen, and the product's price is filled in.</summary>
@@ -81,6 +83,7 @@ namespace FaceFinance.Tests
             // the new period is chosen in the plan by the key AddPeriod reports
             DataRow plan = Row(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS);
             Assert.Equal(new object[] { schet, product, period["PERIOD_ID"], 31.0 }, new[] { "SCHET_ID", "PRODUCT_ID", "PERIOD_ID", "SUMMA" }.Select(c => plan[c]));
+            Assert.True(Get<ComboBox>(Open(new EditPlans(schet, 1, plan["PLAN_ID"])), "pRODUCT_IDComboBox").Enabled);
         }
 
         [Theory]

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace FaceFinance.Tests
 {
-    public class LoansTests : TestBase
+    public class LoansTests : FormTests
     {
         Loans Form(bool annuity)
         {
@@ -36,6 +36,7 @@ namespace FaceFinance.Tests
             Get<CheckBox>(f, "chkMail").Checked = true;
             Get<ComboBox>(f, "cbxSchet").SelectedValue = schet;
             Click(f, "butImport");
+            Assert.Equal(DialogResult.OK, f.DialogResult);
 
             var docs = Db.Read(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS).OrderBy(d => d["DATE_TRN"]).ToArray();
             Assert.Equal(13, docs.Length);
@@ -53,6 +54,16 @@ namespace FaceFinance.Tests
                 Assert.True(File.Exists(Db.TaskFile((string)t["IMPORT_ID"])));
                 File.Delete(Db.TaskFile((string)t["IMPORT_ID"]));
             }
+        }
+
+        [Fact]
+        public void ImportNeedsAccount()
+        {
+            Refuse<Loans>(f => Click(f, "butImport"), null);
+            using (Loans f = new Loans(Db.User()))
+                f.ShowDialog();
+            Assert.True(stillOpen);
+            Assert.Contains("Выберите счет", Assert.Single(messages));
         }
 
         // Comments' examples: annuity 120000 at 12% for 12 months pays about 10661.85 a month;

@@ -136,10 +136,11 @@ namespace FaceFinance.Tests
         /// <summary>True when the dialog refused to close after Refuse's action.</summary>
         protected bool stillOpen;
 
-        /// <summary>Answers dialog T with the action; if the dialog is still open after it, sets stillOpen and cancels it.</summary>
+        /// <summary>Answers dialog T with the action; if the dialog is still open after it, sets stillOpen and cancels it
+        /// (closes it when it has no cancel button).</summary>
         protected void Refuse<T>(Action<T> action, string cancel = "butCancel") where T : Form
         {
-            Answer<T>(f => { action(f); Answer<T>(g => { stillOpen = true; Click(g, cancel); }); });
+            Answer<T>(f => { action(f); Answer<T>(g => { stillOpen = true; if (cancel == null) g.Close(); else Click(g, cancel); }); });
         }
     }
 
