@@ -865,6 +865,11 @@ namespace FaceFinance
             this.sс.ResumeLayout(false);
             this.pnlResultTab.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgResult)).EndInit();
+            // Mono sizes a tool strip text box to its text, not to its Size, so the totals were cut off
+            // or empty; a minimum size keeps the designed one.
+            this.toolProcent.TextBox.MinimumSize = this.toolProcent.Size;
+            this.toolPopolneniy.TextBox.MinimumSize = this.toolPopolneniy.Size;
+            this.toolSummaEnd.TextBox.MinimumSize = this.toolSummaEnd.Size;
             this.ts.ResumeLayout(false);
             this.ts.PerformLayout();
             this.pnlSettings.ResumeLayout(false);

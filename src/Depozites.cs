@@ -22,6 +22,7 @@ namespace FaceFinance
             // Mono closes a modal form as soon as a button sets its DialogResult, before the Click
             // handler can reset it on a refused transfer, so butImport_Click sets OK itself.
             butImport.DialogResult = DialogResult.None;
+            temp.FitUpDowns(this);
             this.user = user;
         }
 

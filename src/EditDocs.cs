@@ -19,6 +19,7 @@ namespace FaceFinance
         {
             InitializeComponent();
             temp.BindRelation(pRODUCTBindingSource);
+            temp.FitUpDowns(this);
             this.schet = schet;
             this.type = type;
             this.id = id;

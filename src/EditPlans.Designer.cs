@@ -695,6 +695,7 @@ namespace FaceFinance
         {
             InitializeComponent();
             temp.BindRelation(pRODUCTBindingSource);
+            temp.FitUpDowns(this);
             this.schet = schet;
             this.type = type;
             this.id = id;        
@@ -786,6 +787,8 @@ namespace FaceFinance
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {
+                    // As in EditDocs: Mono leaves the focus outside the form when the dialog closes.
+                    butAddCategory.Focus();
                     faceFinanceDataSet.PRODUCT.Clear();
                     cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
                     pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
@@ -804,6 +807,7 @@ namespace FaceFinance
             {
                 if (f.ShowDialog() == DialogResult.OK)
                 {
+                    butAddProduct.Focus();
                     pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
                     if (f.id != null)
                     {

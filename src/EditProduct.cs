@@ -15,6 +15,7 @@ namespace FaceFinance
         public EditProduct(object id, object category)
         {
             InitializeComponent();
+            new Template().FitUpDowns(this);
             this.id = id;
             this.category = category;
         }

@@ -16,6 +16,7 @@ namespace FaceFinance
             this.InitializeComponent();
             // As in Depozites: Mono closes a modal form as soon as butImport sets its DialogResult.
             this.butImport.DialogResult = DialogResult.None;
+            this.temp.FitUpDowns(this);
             this.user = user;
         }
 
@@ -675,6 +676,11 @@ namespace FaceFinance
             this.pnlUp.PerformLayout();
             this.pnlResultTab.ResumeLayout(false);
             ((ISupportInitialize) this.dgResult).EndInit();
+            // Mono sizes a tool strip text box to its text, not to its Size, so the totals were cut off
+            // or empty; a minimum size keeps the designed one.
+            this.tProcent.TextBox.MinimumSize = this.tProcent.Size;
+            this.tSumma.TextBox.MinimumSize = this.tSumma.Size;
+            this.tSummaAll.TextBox.MinimumSize = this.tSummaAll.Size;
             this.ts.ResumeLayout(false);
             this.ts.PerformLayout();
             this.pnlSettings.ResumeLayout(false);

@@ -628,6 +628,11 @@ namespace FaceFinance
             this.pnlRates.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgRates)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dOCSVIEWBindingSource)).EndInit();
+            // Mono sizes a tool strip text box to its text, not to its Size, so the totals were cut off
+            // or empty; a minimum size keeps the designed one.
+            this.toolSUM_IN.TextBox.MinimumSize = this.toolSUM_IN.Size;
+            this.toolSUM_OUT.TextBox.MinimumSize = this.toolSUM_OUT.Size;
+            this.toolSALDO.TextBox.MinimumSize = this.toolSALDO.Size;
             this.toolTotal.ResumeLayout(false);
             this.toolTotal.PerformLayout();
             this.pnlChart.ResumeLayout(false);

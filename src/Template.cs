@@ -888,6 +888,17 @@ namespace FaceFinance
             child.DataMember = ((DataView)((BindingSource)child.DataSource).List).Table.ChildRelations[0].RelationName;
         }
 
+        /// <summary>
+        /// Mono кладет поле ввода NumericUpDown под кнопки прокрутки, и число, выровненное вправо, скрыто под ними:
+        /// кнопки переносятся в конец дочерних элементов, чтобы их место отводилось первым
+        /// </summary>
+        /// <param name="parent">форма или контейнер с полями</param>
+        public void FitUpDowns(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+                if (control is NumericUpDown) control.Controls[0].SendToBack(); else FitUpDowns(control);
+        }
+
         public short GetType(short type) 
         {
             

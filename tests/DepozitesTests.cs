@@ -88,6 +88,17 @@ namespace FaceFinance.Tests
             Assert.Empty(Db.Read(new TASKSTableAdapter(), new FaceFinanceDataSet().TASKS));
         }
 
+        /// <summary>Under Mono the totals keep their designed widths and a number is not drawn under the spin buttons.</summary>
+        [Fact]
+        public void TotalsAndNumbersShowWhole()
+        {
+            Depozites f = Form(100000, 10, 3);
+            Click(f, "butRaschet");
+            Assert.Equal(new[] { 100, 70, 60 }, new[] { "toolSummaEnd", "toolPopolneniy", "toolProcent" }.Select(n => Get<ToolStripTextBox>(f, n).Width));
+            Control[] parts = Get<NumericUpDown>(f, "numKolPer").Controls.Cast<Control>().OrderBy(c => c is TextBox ? 0 : 1).ToArray();
+            Assert.True(parts[0].Right <= parts[1].Left);
+        }
+
         [Theory]
         [InlineData(false, 0, "Сначала нужно расчитать вклад")]
         [InlineData(true, -1, "Выберите счет")]

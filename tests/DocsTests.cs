@@ -53,11 +53,13 @@ namespace FaceFinance.Tests
             Assert.True(Get<ComboBox>(view, "pRODUCT_IDComboBox").Enabled);
         }
 
-        /// <summary>A category and a product added with the "+" buttons are chosen, and the product's price is filled in.</summary>
-        [Fact]
-        public void CategoryAndProductAddedFromDocumentAreChosen()
+        /// <summary>A category and a product added with the "+" buttons of a document or a plan are chosen, and the product's price is filled in.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void CategoryAndProductAddedFromDocumentAreChosen(bool plan)
         {
-            EditDocs f = Open(new EditDocs(schet, 1, null));
+            Form f = Open(plan ? (Form)new EditPlans(schet, 1, null) : new EditDocs(schet, 1, null));
             Answer<EditCategory>(c => { Enter(c, "tITLETextBox", "Премия"); Click(c, "butOk"); });
             Click(f, "butAddCategory");
             Answer<EditProduct>(p => { Enter(p, "tITLETextBox", "Годовая"); Enter(p, "cENNumericUpDown", 700); Click(p, "butOk"); });

@@ -105,7 +105,10 @@ namespace FaceFinance.Tests
         [Fact]
         public void ReportOfAccountForMonth()
         {
-            Assert.Equal("6: 1500.25 320.10 1180.15", Totals(Form()));
+            ReportsView f = Form();
+            Assert.Equal("6: 1500.25 320.10 1180.15", Totals(f));
+            // each total keeps its designed width under Mono, so the whole value shows
+            Assert.All(new[] { "toolSUM_IN", "toolSUM_OUT", "toolSALDO" }, n => Assert.Equal(100, Get<ToolStripTextBox>(f, n).Width));
         }
 
         [Fact]
