@@ -272,6 +272,9 @@ namespace FaceFinance
 
         private void EditDocs_Shown(object sender, EventArgs e)
         {
+            // Mono clears the category box when Load filters its list and does not fill it again
+            // unless the current row changes, so the row is read into the controls once more.
+            dOCSBindingSource.ResetCurrentItem();
             // Mono has not given the form the focus yet when Shown runs; Windows has, on its first
             // control, and the ContainsFocus handlers rely on that.
             dATE_TRNDateTimePicker.Focus();

@@ -903,7 +903,9 @@ namespace FaceFinance
 
         private void EditPlans_Shown(object sender, EventArgs e)
         {
-            // As in EditDocs: Mono gives the form no focus before Shown.
+            // As in EditDocs: Mono clears the category box when Load filters its list, and gives the
+            // form no focus before Shown.
+            pLANSBindingSource.ResetCurrentItem();
             dATE_TRNDateTimePicker.Focus();
             cbxCategory_SelectedIndexChanged(sender, e);
         }

@@ -49,8 +49,20 @@ namespace FaceFinance.Tests
             Assert.Equal(doc["DOC_ID"], ((DataRowView)Get<BindingSource>(view, "dOCSBindingSource").Current)["DOC_ID"]);
             Assert.Equal(product, Get<ComboBox>(view, "pRODUCT_IDComboBox").SelectedValue);
             Assert.Equal(31m, Get<NumericUpDown>(view, "sUMMANumericUpDown").Value);
-            // reopened, its product can be changed at once
-            Assert.True(Get<ComboBox>(view, "pRODUCT_IDComboBox").Enabled);
+        }
+
+        /// <summary>An only document or plan, opened among several categories, shows its category, and its product can be changed at once.</summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void OpenedRowShowsItsCategory(bool plan)
+        {
+            new CATEGORYSTableAdapter().Insert(1, "Подарки");
+            Form f = plan ? (Form)new EditPlans(schet, 1, Db.Add(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS, DateTime.Today, schet, null, product, 1, 1.0, 5.0, 5.0))
+                : new EditDocs(schet, 1, Db.Add(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS, DateTime.Today, schet, product, 1.0, 5.0, 5.0));
+            Open(f);
+            Assert.Equal("Зарплата", Get<ComboBox>(f, "cbxCategory").Text);
+            Assert.True(Get<ComboBox>(f, "pRODUCT_IDComboBox").Enabled);
         }
 
         /// <summary>A category and a product added with the "+" buttons of a document or a plan are chosen, and the product's price is filled in.</summary>
@@ -85,7 +97,6 @@ namespace FaceFinance.Tests
             // the new period is chosen in the plan by the key AddPeriod reports
             DataRow plan = Row(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS);
             Assert.Equal(new object[] { schet, product, period["PERIOD_ID"], 31.0 }, new[] { "SCHET_ID", "PRODUCT_ID", "PERIOD_ID", "SUMMA" }.Select(c => plan[c]));
-            Assert.True(Get<ComboBox>(Open(new EditPlans(schet, 1, plan["PLAN_ID"])), "pRODUCT_IDComboBox").Enabled);
         }
 
         [Theory]
