@@ -27,6 +27,10 @@ namespace FaceFinance
 
         private void EditDocs_Load(object sender, EventArgs e)
         {
+            // Mono keeps a combo's index when its list is filtered, and the bound row then takes the
+            // category at that index: both lists are filtered before the rows are read.
+            cATEGORYSBindingSource.Filter = "TYPE = " + type;
+            dOCSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
             // заполняем данные
             cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
             pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
@@ -272,9 +276,6 @@ namespace FaceFinance
 
         private void EditDocs_Shown(object sender, EventArgs e)
         {
-            // Mono clears the category box when Load filters its list and does not fill it again
-            // unless the current row changes, so the row is read into the controls once more.
-            dOCSBindingSource.ResetCurrentItem();
             // Mono has not given the form the focus yet when Shown runs; Windows has, on its first
             // control, and the ContainsFocus handlers rely on that.
             dATE_TRNDateTimePicker.Focus();

@@ -703,6 +703,9 @@ namespace FaceFinance
 
         private void EditPlans_Load(object sender, EventArgs e)
         {
+            // As in EditDocs: both lists are filtered before the rows are read.
+            cATEGORYSBindingSource.Filter = "TYPE = " + type;
+            pLANSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
             pERIODTableAdapter.Fill(faceFinanceDataSet.PERIOD);
             cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
             pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
@@ -903,9 +906,7 @@ namespace FaceFinance
 
         private void EditPlans_Shown(object sender, EventArgs e)
         {
-            // As in EditDocs: Mono clears the category box when Load filters its list, and gives the
-            // form no focus before Shown.
-            pLANSBindingSource.ResetCurrentItem();
+            // As in EditDocs: Mono gives the form no focus before Shown.
             dATE_TRNDateTimePicker.Focus();
             cbxCategory_SelectedIndexChanged(sender, e);
         }

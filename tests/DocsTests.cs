@@ -51,17 +51,23 @@ namespace FaceFinance.Tests
             Assert.Equal(31m, Get<NumericUpDown>(view, "sUMMANumericUpDown").Value);
         }
 
-        /// <summary>An only document or plan, opened among several categories, shows its category, and its product can be changed at once.</summary>
+        /// <summary>An opened expense shows its own category and product among categories of both types (the second
+        /// expense category stands where its own stood in the whole list), and its product can be changed at once.</summary>
         [Theory]
         [InlineData(false)]
         [InlineData(true)]
         public void OpenedRowShowsItsCategory(bool plan)
         {
-            new CATEGORYSTableAdapter().Insert(1, "Подарки");
-            Form f = plan ? (Form)new EditPlans(schet, 1, Db.Add(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS, DateTime.Today, schet, null, product, 1, 1.0, 5.0, 5.0))
-                : new EditDocs(schet, 1, Db.Add(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS, DateTime.Today, schet, product, 1.0, 5.0, 5.0));
+            CATEGORYSTableAdapter categorys = new CATEGORYSTableAdapter();
+            categorys.Insert(2, "Еда");
+            categorys.Insert(2, "Такси");
+            int food = (int)categorys.GetID("Еда", 2);
+            new PRODUCTTableAdapter().Insert(food, null, "Хлеб", null, 0);
+            int bread = (int)new PRODUCTTableAdapter().GetID(food, "Хлеб");
+            Form f = plan ? (Form)new EditPlans(schet, 2, Db.Add(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS, DateTime.Today, schet, null, bread, 1, 1.0, 5.0, 5.0))
+                : new EditDocs(schet, 2, Db.Add(new DOCSTableAdapter(), new FaceFinanceDataSet().DOCS, DateTime.Today, schet, bread, 1.0, 5.0, 5.0));
             Open(f);
-            Assert.Equal("Зарплата", Get<ComboBox>(f, "cbxCategory").Text);
+            Assert.Equal("Еда Хлеб", Get<ComboBox>(f, "cbxCategory").Text + " " + Get<ComboBox>(f, "pRODUCT_IDComboBox").Text);
             Assert.True(Get<ComboBox>(f, "pRODUCT_IDComboBox").Enabled);
         }
 
