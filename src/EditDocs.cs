@@ -27,20 +27,18 @@ namespace FaceFinance
 
         private void EditDocs_Load(object sender, EventArgs e)
         {
-            // Mono keeps a combo's index when its list is filtered, and the bound row then takes the
-            // category at that index: both lists are filtered before the rows are read.
-            cATEGORYSBindingSource.Filter = "TYPE = " + type;
-            dOCSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
-            // заполняем данные
-            cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
-            pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
-            dOCSTableAdapter.Fill(faceFinanceDataSet.DOCS);
+            // Both lists are filtered before the rows are read: Mono keeps a combo's index when its
+            // list is filtered, and the bound row would then take the category at that index.
             // Shows only rows of this account whose TYPE is 0 or the dialog's type. schet and type
             // go into the filter text exactly as they are.
             dOCSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
             // Products follow the selected category through the FK_PRODUCT_CATEGORY relation, so
             // this filter also narrows the product list.
             cATEGORYSBindingSource.Filter = "TYPE = " + type;
+            // заполняем данные
+            cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
+            pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
+            dOCSTableAdapter.Fill(faceFinanceDataSet.DOCS);
 
             if (id != null)
             {

@@ -704,15 +704,13 @@ namespace FaceFinance
         private void EditPlans_Load(object sender, EventArgs e)
         {
             // As in EditDocs: both lists are filtered before the rows are read.
-            cATEGORYSBindingSource.Filter = "TYPE = " + type;
             pLANSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
+            cATEGORYSBindingSource.Filter = "TYPE = " + type;
             pERIODTableAdapter.Fill(faceFinanceDataSet.PERIOD);
             cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
             pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
             pLANSTableAdapter.Fill(faceFinanceDataSet.PLANS);
 			sCHETTableAdapter.Fill(faceFinanceDataSet.SCHET);
-            pLANSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
-            cATEGORYSBindingSource.Filter = "TYPE = " + type;
             if (id != null)
             {
                 pLANSBindingSource.Position = pLANSBindingSource.Find("PLAN_ID", id);
