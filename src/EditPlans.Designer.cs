@@ -703,14 +703,15 @@ namespace FaceFinance
 
         private void EditPlans_Load(object sender, EventArgs e)
         {
-            // As in EditDocs: both lists are filtered before the rows are read.
+            // As in EditDocs: the lists are filled and filtered before the rows are read, or Mono's
+            // combos keep the index they had and show a wrong category or account.
             pLANSBindingSource.Filter = "SCHET_ID = " + schet + " AND TYPE IN (0, " + type + ")";
             cATEGORYSBindingSource.Filter = "TYPE = " + type;
             pERIODTableAdapter.Fill(faceFinanceDataSet.PERIOD);
             cATEGORYSTableAdapter.Fill(faceFinanceDataSet.CATEGORYS);
             pRODUCTTableAdapter.Fill(faceFinanceDataSet.PRODUCT);
-            pLANSTableAdapter.Fill(faceFinanceDataSet.PLANS);
 			sCHETTableAdapter.Fill(faceFinanceDataSet.SCHET);
+            pLANSTableAdapter.Fill(faceFinanceDataSet.PLANS);
             if (id != null)
             {
                 pLANSBindingSource.Position = pLANSBindingSource.Find("PLAN_ID", id);

@@ -69,6 +69,9 @@ namespace FaceFinance.Tests
             Open(f);
             Assert.Equal("Еда Хлеб", Get<ComboBox>(f, "cbxCategory").Text + " " + Get<ComboBox>(f, "pRODUCT_IDComboBox").Text);
             Assert.True(Get<ComboBox>(f, "pRODUCT_IDComboBox").Enabled);
+            // a plan with no transfer shows no account to transfer to
+            if (plan)
+                Assert.Equal("", Get<ComboBox>(f, "cbxSchet").Text);
         }
 
         /// <summary>A category and a product added with the "+" buttons of a document or a plan are chosen, and the product's price is filled in.</summary>
