@@ -41,6 +41,7 @@ namespace FaceFinance
         public AddPeriod(object id)
         {
             this.InitializeComponent();
+            new Template().FitUpDowns(this);
             this.id = id;
         }
 

@@ -446,13 +446,17 @@ namespace FaceFinance
         /// </summary>
         private void cbProcentSett_CheckedChanged(object sender, EventArgs e)
         {
+            // Mono scales the form to its fonts and then keeps the current dimensions as AutoScaleDimensions, so the
+            // designed widths are scaled by the current dimensions against the designed 7 pixels; it also moves a
+            // splitter set while Panel2 is collapsed, so Panel2 is shown first
+            float scale = CurrentAutoScaleDimensions.Width / 7F;
             if (cbProcentSett.Checked)
             {
                 numProcent.Enabled = false;
                 numProcent.Value = 0;
-                this.Width = 1028;
-                sс.SplitterDistance = 778;
                 sс.Panel2Collapsed = false;
+                this.Width = (int)(1028 * scale);
+                sс.SplitterDistance = (int)(778 * scale);
                 dgSettingProc.Focus();
             }
             else
@@ -460,7 +464,7 @@ namespace FaceFinance
                 sс.Panel2Collapsed = true;
                 numProcent.Enabled = true;
                 numProcent.Value = 0;
-                this.Width = 788;
+                this.Width = (int)(788 * scale);
             }
             dgSettingProc.Rows.Clear();
         }

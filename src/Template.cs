@@ -890,14 +890,29 @@ namespace FaceFinance
 
         /// <summary>
         /// Mono кладет поле ввода NumericUpDown под кнопки прокрутки, и число, выровненное вправо, скрыто под ними:
-        /// кнопки переносятся в конец дочерних элементов, чтобы их место отводилось первым
+        /// кнопки переносятся в конец дочерних элементов, чтобы их место отводилось первым.
+        /// Mono также оставляет флаг своей правки текста, когда отформатированное значение совпадает с показанным,
+        /// и следующую правку пользователя (например, одну введенную цифру) принимает за свою, так что Value остается
+        /// прежним: текст, отличный от показанного значения, отмечается как правка пользователя
         /// </summary>
         /// <param name="parent">форма или контейнер с полями</param>
         public void FitUpDowns(Control parent)
         {
             foreach (Control control in parent.Controls)
-                if (control is NumericUpDown) control.Controls[0].SendToBack(); else FitUpDowns(control);
+                if (control is NumericUpDown)
+                {
+                    control.Controls[0].SendToBack();
+                    NumericUpDown upDown = (NumericUpDown)control;
+                    control.Controls[0].TextChanged += delegate
+                    {
+                        if (!(bool)userEdit.GetValue(upDown, null) && upDown.Text != upDown.Value.ToString("F" + upDown.DecimalPlaces))
+                            userEdit.SetValue(upDown, true, null);
+                    };
+                }
+                else FitUpDowns(control);
         }
+
+        static readonly System.Reflection.PropertyInfo userEdit = typeof(UpDownBase).GetProperty("UserEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         public short GetType(short type) 
         {

@@ -97,6 +97,25 @@ namespace FaceFinance.Tests
             Assert.Equal(new[] { 100, 70, 60 }, new[] { "toolSummaEnd", "toolPopolneniy", "toolProcent" }.Select(n => Get<ToolStripTextBox>(f, n).Width));
             Control[] parts = Get<NumericUpDown>(f, "numKolPer").Controls.Cast<Control>().OrderBy(c => c is TextBox ? 0 : 1).ToArray();
             Assert.True(parts[0].Right <= parts[1].Left);
+
+            // Tiers switched on leave the results wide enough for all the totals, and switched off bring back the
+            // width the form opened with.
+            int width = f.Width;
+            Get<CheckBox>(f, "cbProcentSett").Checked = true;
+            Application.DoEvents();
+            Assert.All(Get<ToolStrip>(f, "ts").Items.Cast<ToolStripItem>(), i => Assert.Equal(ToolStripItemPlacement.Main, i.Placement));
+            Get<CheckBox>(f, "cbProcentSett").Checked = false;
+            Assert.Equal(width, f.Width);
+        }
+
+        /// <summary>Under Mono a term typed as one digit was lost: the form's formatting of 0 took the edit for its own.</summary>
+        [Fact]
+        public void OneDigitTermIsTaken()
+        {
+            Depozites f = Form(100000, 10, 0);
+            Get<NumericUpDown>(f, "numKolPer").Controls.OfType<TextBox>().Single().Text = "6";
+            Click(f, "butRaschet");
+            Assert.Equal(6, Col(f, 0).Length);
         }
 
         [Theory]

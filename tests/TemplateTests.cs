@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Windows.Forms;
 using Xunit;
 
 namespace FaceFinance.Tests
@@ -43,6 +44,19 @@ namespace FaceFinance.Tests
             period.AddPERIODRow(row);
             // 2024-01-01 is a Monday
             Assert.Equal(DateTime.Parse(expected), temp.GetNextDT(period.DefaultView[0], new DateTime(2024, 1, 1)));
+        }
+
+        /// <summary>Under Mono an edit typed into a numeric box whose text was just formatted to the same value was lost.</summary>
+        [Fact]
+        public void NumericBoxTakesOneCharacterEdit()
+        {
+            NumericUpDown box = new NumericUpDown { Value = 10 };
+            Panel panel = new Panel();
+            panel.Controls.Add(box);
+            temp.FitUpDowns(panel);
+            box.DecimalPlaces = 0;
+            box.Controls.OfType<TextBox>().Single().Text = "8";
+            Assert.Equal(8, box.Value);
         }
 
         [Theory]
