@@ -16,6 +16,7 @@ using System.Net.Mail;
 using System.Net;
 using FaceFinance.FaceFinanceDataSetTableAdapters;
 using System.Drawing.Imaging;
+using System.Reflection;
 
 namespace FaceFinance
 {
@@ -26,6 +27,10 @@ namespace FaceFinance
         private string info = "";
         private int index_local = 0;
         private int index_global = 0;
+        /// <summary>
+        /// Защищенное свойство UserEdit полей NumericUpDown (см. FitUpDowns)
+        /// </summary>
+        static readonly PropertyInfo userEdit = typeof(UpDownBase).GetProperty("UserEdit", BindingFlags.Instance | BindingFlags.NonPublic);
         /// <summary>
         /// Отправка сообщения об ошибке
         /// </summary>
@@ -911,8 +916,6 @@ namespace FaceFinance
                 }
                 else FitUpDowns(control);
         }
-
-        static readonly System.Reflection.PropertyInfo userEdit = typeof(UpDownBase).GetProperty("UserEdit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
         public short GetType(short type) 
         {
