@@ -42,7 +42,6 @@ namespace FaceFinance
             this.progress.MarqueeAnimationSpeed = 50;
             this.progress.Name = "progress";
             this.progress.Size = new System.Drawing.Size(278, 20);
-            this.progress.Style = System.Windows.Forms.ProgressBarStyle.Marquee;
             this.progress.TabIndex = 1;
             // 
             // lbInfo

@@ -19,6 +19,9 @@ namespace FaceFinance
         {
             // таймер запускается в потоке окна
             timer.Start();
+            // Mono запускает таймер бегущей полосы в том потоке, где задан стиль, и не останавливает его:
+            // заданный в конструкторе, он тикал бы в главном потоке и после закрытия окна
+            progress.Style = ProgressBarStyle.Marquee;
         }
 
         private void timer_Tick(object sender, EventArgs e)

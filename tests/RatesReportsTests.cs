@@ -43,6 +43,9 @@ namespace FaceFinance.Tests
                 System.Threading.Thread loading = Get<System.Threading.Thread>(Get<Template>(f, "temp"), "loading");
                 while (loading.IsAlive)
                     Application.DoEvents();
+                // the closed window's marquee ticks on no thread of the program's own
+                var marquee = Get<Timer>(Get<ProgressBar>(Get<Loading>(Get<Template>(f, "temp"), "load"), "progress"), "marquee_timer");
+                Assert.NotEqual(System.Threading.Thread.CurrentThread, Get<System.Threading.Thread>(marquee, "thread"));
                 Assert.Equal(2, Get<DataGridView>(f, "dgRates").RowCount);
                 Click(f, "butOk");
                 f.Dispose();
