@@ -140,6 +140,13 @@ namespace FaceFinance
                     current["SUN"] = 0;
                 }
                 current["IND"] = 5;
+                // With no weekday checked the period never recurs, so saving is refused as in the
+                // period mode.
+                if (this.WeeksList.CheckedItems.Count == 0)
+                {
+                    flag = false;
+                    MessageBox.Show("Выберете период перед сохранением!", "Внимание!");
+                }
             }
             if (this.chkPer.Checked)
             {

@@ -200,10 +200,11 @@ namespace FaceFinance
                                     dtNow = dtOpen.Value;
                                     SummaExam = numSumma.Value;
                                     // In day mode numKolPer is a number of days. Months run while
-                                    // the monthly anniversary of the opening date is not after the
-                                    // end date. Example: opened 20 March for 100 days ends 28
-                                    // June, so rows 1 to 3 are made and i leaves the loop at 4.
-                                    while (dtNow.AddMonths(i) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)) || (SummaExam < numSummaNeed.Value && numSummaNeed.Value != 0))
+                                    // the first day of the month after row i is not after the end
+                                    // date. Example: opened 20 March for 100 days ends 28 June, so
+                                    // rows 1 to 3 are made and i leaves the loop at 4; ending 10
+                                    // June gives the same rows.
+                                    while (dtNow.AddMonths(i).AddDays(1 - dtNow.AddMonths(i).Day) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)) || (SummaExam < numSummaNeed.Value && numSummaNeed.Value != 0))
                                     {
                                         if (i == 1)
                                         {
@@ -238,8 +239,9 @@ namespace FaceFinance
                                         DaysOfYear = GetDaysOfYaer(dtNow);
                                         // The closing part-period counts the days up to the end
                                         // date's day of month. Example: ending 28 June gives 28
-                                        // days.
-                                        Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day;
+                                        // days. A term within the opening month (i is still 1)
+                                        // counts from the opening day: 20 to 25 March gives 6.
+                                        Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day - (i == 1 ? dtOpen.Value.Day - 1 : 0);
                                         // Same top-up cut-off as in the loop, but without the +1
                                         // month offset.
                                         if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value)))
@@ -306,7 +308,7 @@ namespace FaceFinance
                                 {
                                     dtNow = dtOpen.Value;
                                     SummaExam = numSumma.Value;
-                                    while (dtNow.AddMonths(i) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value))
+                                    while (dtNow.AddMonths(i).AddDays(1 - dtNow.AddMonths(i).Day) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value))
                                         || (SummaExam + Procents < numSummaNeed.Value && numSummaNeed.Value != 0))
                                     {
                                         if (i == 1)
@@ -339,7 +341,7 @@ namespace FaceFinance
                                         if (SummaExam < numSummaNeed.Value || numSummaNeed.Value == 0)
                                         {
                                             DaysOfYear = GetDaysOfYaer(dtNow);
-                                            Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day;
+                                            Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day - (i == 1 ? dtOpen.Value.Day - 1 : 0);
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value)))
                                             {
                                                 SummaExam = SummaExam;

@@ -60,14 +60,14 @@ namespace FaceFinance
 
         private void butOk_Click(object sender, EventArgs e)
         {
+            // Pushes pending control edits into the rows before they are checked and saved.
+            this.Validate();
             // попытка окончить редактирование набора данных могла не удаться
             dOCSBindingSource.EndEdit();
 
             // проверяем обязательные поля
             if (temp.Check(faceFinanceDataSet.DOCS.GetChanges(), false))
             {
-                // Pushes pending control edits into the rows before saving.
-                this.Validate();
                 pRODUCTBindingSource.EndEdit();
                 dOCSBindingSource.EndEdit();
 
@@ -295,7 +295,9 @@ namespace FaceFinance
 
                     break;
                 case Keys.F8: // удалить запись
-                    dOCSBindingSource.RemoveCurrent();
+                    // An empty list has no current row to remove.
+                    if (dOCSBindingSource.Current != null)
+                        dOCSBindingSource.RemoveCurrent();
                     break;
             }
         }

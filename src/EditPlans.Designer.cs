@@ -728,10 +728,10 @@ namespace FaceFinance
 
         private void butOk_Click(object sender, EventArgs e)
         {
+            Validate();
             pLANSBindingSource.EndEdit();
             if (temp.Check(faceFinanceDataSet.PLANS.GetChanges(), true))
             {
-                Validate();
                 pRODUCTBindingSource.EndEdit();
                 pLANSBindingSource.EndEdit();
                 pLANSTableAdapter.Adapter.RowUpdated += OnRowUpdated;

@@ -82,10 +82,12 @@ namespace FaceFinance
                     // Covers tabs 0 and 1, the two category tabs. The dialog gets the type set by
                     // the last tab change.
                     default:
-                        ChooseProduct chooseProduct = new ChooseProduct(null, type);
-                        if (chooseProduct.ShowDialog() == DialogResult.OK)
+                        using (ChooseProduct chooseProduct = new ChooseProduct(null, type))
                         {
-                            this.cATEGORYSTableAdapter.Fill(this.faceFinanceDataSet.CATEGORYS);
+                            if (chooseProduct.ShowDialog() == DialogResult.OK)
+                            {
+                                this.cATEGORYSTableAdapter.Fill(this.faceFinanceDataSet.CATEGORYS);
+                            }
                         }
                         break;
                 }
@@ -144,11 +146,13 @@ namespace FaceFinance
                         if (cATEGORYSBindingSource.Current != null)
                         {
                             object sender1 = ((DataRowView)cATEGORYSBindingSource.Current)["CATEGORY_ID"];
-                            ChooseProduct chooseProduct = new ChooseProduct(sender1, type);
-                            if (chooseProduct.ShowDialog() == DialogResult.OK)
+                            using (ChooseProduct chooseProduct = new ChooseProduct(sender1, type))
                             {
-                                this.cATEGORYSTableAdapter.Fill(this.faceFinanceDataSet.CATEGORYS);
-                                cATEGORYSBindingSource.Position = cATEGORYSBindingSource.Find("CATEGORY_ID", sender1);
+                                if (chooseProduct.ShowDialog() == DialogResult.OK)
+                                {
+                                    this.cATEGORYSTableAdapter.Fill(this.faceFinanceDataSet.CATEGORYS);
+                                    cATEGORYSBindingSource.Position = cATEGORYSBindingSource.Find("CATEGORY_ID", sender1);
+                                }
                             }
                         }
                         break;
@@ -200,6 +204,9 @@ namespace FaceFinance
             }
             catch (Exception ex)
             {
+                // A delete the database refused (a category that still has products) brings its
+                // row back, so it is shown again and not sent with the next update.
+                this.faceFinanceDataSet.RejectChanges();
                 if (MessageBox.Show("Ошибка в программе, сообщить разработчикам для исправления?",
                         "Внимание!", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {

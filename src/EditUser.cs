@@ -27,6 +27,9 @@ namespace FaceFinance
                 faceFinanceDataSet.USERS.AddUSERSRow(faceFinanceDataSet.USERS.NewUSERSRow());
                 uSERSBindingSource.MoveLast();
             }
+            // The confirmation is not bound to PASSWORD: it starts as the stored password, so a card
+            // saved with the password unchanged passes the check, and a new password must be typed twice.
+            txtConfirmPassword.Text = pASSWORDTextBox.Text;
         }
 
         private void Password_TextChanged(object sender, EventArgs e) // проверка совпадения пароля и его повтора

@@ -327,7 +327,7 @@ namespace FaceFinance
         {
             byte[] array = null;
 
-            using (FileStream fs = new FileStream(fileName, FileMode.Open))
+            using (FileStream fs = new FileStream(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 array = new byte[fs.Length];
                 fs.Read(array, 0, array.Length);
@@ -550,6 +550,7 @@ namespace FaceFinance
                     {
                         MessageBox.Show("Приложение уже запущено!");
                         base_run = false;
+                        break;
                     }
                     else
                         base_run = true;
@@ -580,20 +581,23 @@ namespace FaceFinance
 
             try
             {
-                SmtpClient sc = new SmtpClient(server, port);
-                sc.Credentials = new NetworkCredential(login, password);
-                sc.EnableSsl = ssl;
-                MailMessage mm = new MailMessage(emailAt, emailTo, subject, message);
-
-                if (attachs != null && attachs.Length > 0)
+                // The message disposes its attachments, so their files are released after sending.
+                using (SmtpClient sc = new SmtpClient(server, port))
+                using (MailMessage mm = new MailMessage(emailAt, emailTo, subject, message))
                 {
-                    for (int i = 0; i < attachs.Length; i++)
-                    {
-                        mm.Attachments.Add(attachs[i]);
-                    }
+                    sc.Credentials = new NetworkCredential(login, password);
+                    sc.EnableSsl = ssl;
 
+                    if (attachs != null && attachs.Length > 0)
+                    {
+                        for (int i = 0; i < attachs.Length; i++)
+                        {
+                            mm.Attachments.Add(attachs[i]);
+                        }
+
+                    }
+                    sc.Send(mm);
                 }
-                sc.Send(mm);
           
             }
             catch (Exception ex)
@@ -754,6 +758,7 @@ namespace FaceFinance
             MemoryStream myMemoryStream = new MemoryStream();
 
             myThumbnail.Save(myMemoryStream, System.Drawing.Imaging.ImageFormat.Png);
+            myThumbnail.Dispose();
 
             return myMemoryStream;
         }

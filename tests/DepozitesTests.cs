@@ -184,6 +184,24 @@ namespace FaceFinance.Tests
             Assert.Equal(2000, decimal.Parse(Tool(f, "toolPopolneniy")));
         }
 
+        // Opened 20 March: ending 10 June, before the opening day of its month, still gives May its row and a closing
+        // part of 10 days; ending 25 March, within the opening month, counts the 6 days from the 20th.
+        [Theory]
+        [InlineData(true, 82, 4, 10)]
+        [InlineData(false, 82, 4, 10)]
+        [InlineData(true, 5, 1, 6)]
+        [InlineData(false, 5, 1, 6)]
+        public void DailyDepositCountsEachMonthOnce(bool capital, int term, int rows, int lastDays)
+        {
+            Depozites f = Form(100000, 10, term);
+            Get<RadioButton>(f, capital ? "rbKapital" : "rbBezKapital").Checked = true;
+            Get<CheckBox>(f, "cbDay").Checked = true;
+            Click(f, "butRaschet");
+            decimal[] balance = Col(f, 0), interest = Col(f, 3);
+            Assert.Equal(Enumerable.Range(1, rows).Select(i => (decimal)i), Col(f, 1));
+            Assert.Equal(Math.Round(balance[rows - 1] * 10 * lastDays / 36500, 10), Math.Round(interest[rows - 1], 10));
+        }
+
         // With no term the deposit runs until the target sum is passed.
         [Fact]
         public void TargetSum()

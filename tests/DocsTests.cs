@@ -150,6 +150,16 @@ namespace FaceFinance.Tests
             Assert.Empty(Db.Read(new PLANSTableAdapter(), new FaceFinanceDataSet().PLANS));
         }
 
+        /// <summary>F8 removes the new row; on the list it leaves empty it does nothing.</summary>
+        [Fact]
+        public void F8OnEmptyListDoesNothing()
+        {
+            EditDocs f = Open(new EditDocs(schet, 1, null));
+            for (int i = 0; i < 2; i++)
+                Call(f, "EditDocs_KeyDown", f, new KeyEventArgs(Keys.F8));
+            Assert.Empty(Get<BindingSource>(f, "dOCSBindingSource"));
+        }
+
         /// <summary>Quantity 2 and price 15.50 give sum 31.00; with no price, sum 31 and quantity 2 give price 15.50.</summary>
         [Theory]
         [InlineData("kOLNumericUpDown", 2, "cENNumericUpDown", 15.5, "sUMMANumericUpDown", 31)]

@@ -49,6 +49,40 @@ namespace FaceFinance.Tests
             Assert.Equal(1, Get<BindingSource>(f, "cATEGORYSBindingSource").Count);
         }
 
+        /// <summary>A category the database refuses to delete (it has a product) stays listed and is not sent again.</summary>
+        [Fact]
+        public void RefusedCategoryDeleteIsUndone()
+        {
+            CATEGORYSTableAdapter categorys = new CATEGORYSTableAdapter();
+            categorys.Insert(1, "Зарплата");
+            categorys.Insert(1, "Премия");
+            new PRODUCTTableAdapter().Insert((int)categorys.GetID("Зарплата", 1), null, "Аванс", null, 0);
+            EditSettings f = Open(new EditSettings());
+            BindingSource source = Get<BindingSource>(f, "cATEGORYSBindingSource");
+            source.Position = source.Find("TITLE", "Зарплата");
+            Get<ToolStripButton>(f, "toolDelete").PerformClick();
+            Assert.Equal(2, source.Count);
+            source.Position = source.Find("TITLE", "Премия");
+            Get<ToolStripButton>(f, "toolDelete").PerformClick();
+            Assert.Equal(new object[] { "Зарплата" }, Db.Read(new CATEGORYSTableAdapter(), new FaceFinanceDataSet().CATEGORYS).Select(r => r["TITLE"]));
+        }
+
+        /// <summary>The confirmation starts as the stored password, so a card saves with it unchanged, and it is
+        /// never written into the row.</summary>
+        [Fact]
+        public void ConfirmationIsNotThePassword()
+        {
+            int user = Db.User();
+            EditUser f = Open(new EditUser(user));
+            Enter(f, "txtConfirmPassword", "2");
+            Assert.Equal("1", ((DataRowView)Get<BindingSource>(f, "uSERSBindingSource").Current)["PASSWORD"]);
+            f = Open(new EditUser(user));
+            Enter(f, "eMAILTextBox", "petr@example.com");
+            Click(f, "butOk");
+            DataRow row = Db.Read(new USERSTableAdapter(), new FaceFinanceDataSet().USERS).Single();
+            Assert.Equal(new object[] { "1", "petr@example.com" }, new[] { row["PASSWORD"], row["EMAIL"] });
+        }
+
         [Fact]
         public void NewUserIsSaved()
         {
