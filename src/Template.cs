@@ -581,7 +581,7 @@ namespace FaceFinance
 
             try
             {
-                // The message disposes its attachments, so their files are released after sending.
+                // Сообщение освобождает и свои вложения: их файлы не остаются занятыми после отправки
                 using (SmtpClient sc = new SmtpClient(server, port))
                 using (MailMessage mm = new MailMessage(emailAt, emailTo, subject, message))
                 {
