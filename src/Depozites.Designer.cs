@@ -28,7 +28,7 @@ namespace FaceFinance
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle10 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Depozites));
             this.pnlUp = new System.Windows.Forms.Panel();
-            this.sс = new System.Windows.Forms.SplitContainer();
+            this.sc = new System.Windows.Forms.SplitContainer();
             this.pnlResultTab = new System.Windows.Forms.Panel();
             this.dgResult = new System.Windows.Forms.DataGridView();
             this.Summa = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -90,10 +90,10 @@ namespace FaceFinance
             this.uSERSBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.uSERSTableAdapter = new FaceFinance.FaceFinanceDataSetTableAdapters.USERSTableAdapter();
             this.pnlUp.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.sс)).BeginInit();
-            this.sс.Panel1.SuspendLayout();
-            this.sс.Panel2.SuspendLayout();
-            this.sс.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.sc)).BeginInit();
+            this.sc.Panel1.SuspendLayout();
+            this.sc.Panel2.SuspendLayout();
+            this.sc.SuspendLayout();
             this.pnlResultTab.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgResult)).BeginInit();
             this.ts.SuspendLayout();
@@ -118,7 +118,7 @@ namespace FaceFinance
             // 
             // pnlUp
             // 
-            this.pnlUp.Controls.Add(this.sс);
+            this.pnlUp.Controls.Add(this.sc);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlUp.Location = new System.Drawing.Point(0, 0);
             this.pnlUp.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
@@ -126,19 +126,19 @@ namespace FaceFinance
             this.pnlUp.Size = new System.Drawing.Size(782, 440);
             this.pnlUp.TabIndex = 0;
             // 
-            // sс
+            // sc
             // 
-            this.sс.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.sс.Location = new System.Drawing.Point(0, 0);
-            this.sс.Name = "sс";
-            this.sс.Panel1.Controls.Add(this.pnlResultTab);
-            this.sс.Panel1.Controls.Add(this.ts);
-            this.sс.Panel1.Controls.Add(this.pnlSettings);
-            this.sс.Panel2.Controls.Add(this.gbProcentSett);
-            this.sс.Panel2Collapsed = true;
-            this.sс.Size = new System.Drawing.Size(782, 440);
-            this.sс.SplitterDistance = 753;
-            this.sс.TabIndex = 1;
+            this.sc.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.sc.Location = new System.Drawing.Point(0, 0);
+            this.sc.Name = "sc";
+            this.sc.Panel1.Controls.Add(this.pnlResultTab);
+            this.sc.Panel1.Controls.Add(this.ts);
+            this.sc.Panel1.Controls.Add(this.pnlSettings);
+            this.sc.Panel2.Controls.Add(this.gbProcentSett);
+            this.sc.Panel2Collapsed = true;
+            this.sc.Size = new System.Drawing.Size(782, 440);
+            this.sc.SplitterDistance = 753;
+            this.sc.TabIndex = 1;
             // 
             // pnlResultTab
             // 
@@ -858,11 +858,11 @@ namespace FaceFinance
             this.Text = "Калькулятор по вкладам";
             this.Load += new System.EventHandler(this.Depozites_Load);
             this.pnlUp.ResumeLayout(false);
-            this.sс.Panel1.ResumeLayout(false);
-            this.sс.Panel1.PerformLayout();
-            this.sс.Panel2.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.sс)).EndInit();
-            this.sс.ResumeLayout(false);
+            this.sc.Panel1.ResumeLayout(false);
+            this.sc.Panel1.PerformLayout();
+            this.sc.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.sc)).EndInit();
+            this.sc.ResumeLayout(false);
             this.pnlResultTab.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgResult)).EndInit();
             // Mono sizes a tool strip text box to its text, not to its Size, so the totals were cut off
@@ -895,7 +895,7 @@ namespace FaceFinance
         }
 
         private System.Windows.Forms.Panel pnlUp;
-        private System.Windows.Forms.SplitContainer sс;
+        private System.Windows.Forms.SplitContainer sc;
         private System.Windows.Forms.Panel pnlResultTab;
         private System.Windows.Forms.DataGridView dgResult;
         private System.Windows.Forms.DataGridViewTextBoxColumn Summa;

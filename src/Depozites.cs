@@ -456,14 +456,14 @@ namespace FaceFinance
             {
                 numProcent.Enabled = false;
                 numProcent.Value = 0;
-                sс.Panel2Collapsed = false;
+                sc.Panel2Collapsed = false;
                 this.Width = (int)(1028 * scale);
-                sс.SplitterDistance = (int)(778 * scale);
+                sc.SplitterDistance = (int)(778 * scale);
                 dgSettingProc.Focus();
             }
             else
             {
-                sс.Panel2Collapsed = true;
+                sc.Panel2Collapsed = true;
                 numProcent.Enabled = true;
                 numProcent.Value = 0;
                 this.Width = (int)(788 * scale);
