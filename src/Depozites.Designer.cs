@@ -46,7 +46,7 @@ namespace FaceFinance
             this.toollbSummaEnd = new System.Windows.Forms.ToolStripLabel();
             this.pnlSettings = new System.Windows.Forms.Panel();
             this.gbSettings = new System.Windows.Forms.GroupBox();
-            this.lbCategory = new System.Windows.Forms.Label();
+            this.lbSchet = new System.Windows.Forms.Label();
             this.cbxSchet = new System.Windows.Forms.ComboBox();
             this.sCHETBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faceFinanceDataSet = new FaceFinance.FaceFinanceDataSet();
@@ -345,7 +345,7 @@ namespace FaceFinance
             this.gbSettings.BackColor = System.Drawing.Color.AliceBlue;
             this.gbSettings.Controls.Add(this.chkMail);
             this.gbSettings.Controls.Add(this.chkTask);
-            this.gbSettings.Controls.Add(this.lbCategory);
+            this.gbSettings.Controls.Add(this.lbSchet);
             this.gbSettings.Controls.Add(this.cbxSchet);
             this.gbSettings.Controls.Add(this.butImport);
             this.gbSettings.Controls.Add(this.lbDovlog);
@@ -377,16 +377,16 @@ namespace FaceFinance
             this.gbSettings.TabStop = false;
             this.gbSettings.Text = "Настройка вклада";
             // 
-            // lbCategory
+            // lbSchet
             // 
-            this.lbCategory.AutoSize = true;
-            this.lbCategory.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.lbCategory.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.lbCategory.Location = new System.Drawing.Point(31, 370);
-            this.lbCategory.Name = "lbCategory";
-            this.lbCategory.Size = new System.Drawing.Size(55, 19);
-            this.lbCategory.TabIndex = 17;
-            this.lbCategory.Text = "Счет:";
+            this.lbSchet.AutoSize = true;
+            this.lbSchet.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.lbSchet.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.lbSchet.Location = new System.Drawing.Point(31, 370);
+            this.lbSchet.Name = "lbSchet";
+            this.lbSchet.Size = new System.Drawing.Size(55, 19);
+            this.lbSchet.TabIndex = 17;
+            this.lbSchet.Text = "Счет:";
             // 
             // cbxSchet
             // 
@@ -930,7 +930,7 @@ namespace FaceFinance
         private System.Windows.Forms.DataGridView dgSettingProc;
         private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn SummaSet;
         private DataGridViewNumericUpDownElements.DataGridViewNumericUpDownColumn ProcentSet;
-        private System.Windows.Forms.Label lbCategory;
+        private System.Windows.Forms.Label lbSchet;
         public System.Windows.Forms.ComboBox cbxSchet;
         private FaceFinanceDataSet faceFinanceDataSet;
         private System.Windows.Forms.BindingSource sCHETBindingSource;

@@ -15,7 +15,7 @@ namespace FaceFinance
         private ToolStripLabel toollbProcent;
         private ToolStripSeparator toolSep2;
         private ToolStripTextBox tSumma;
-        private ToolStripLabel toollbPopolneniy;
+        private ToolStripLabel toollbSumma;
         private ToolStripSeparator toolSep1;
         private ToolStripTextBox tSummaAll;
         private ToolStripLabel toollbSummaEnd;
@@ -23,11 +23,11 @@ namespace FaceFinance
         private GroupBox gbSettings;
         private Label lbProcent;
         private NumericUpDown nProcent;
-        private Label lbCategory;
+        private Label lbSchet;
         public ComboBox cbxSchet;
         private Button butImport;
-        private RadioButton rbDeffirincial;
-        private RadioButton rbAnyitent;
+        private RadioButton rbDifferentiated;
+        private RadioButton rbAnnuity;
         private Label lbdtOpen;
         private DateTimePicker dtOpen;
         private Button butRaschet;

@@ -105,12 +105,12 @@ namespace FaceFinance
                 this.tSummaAll.Text = "0,00";
                 this.tSumma.Text = "0,00";
                 this.tProcent.Text = "0,00";
-                decimal nSumma = this.nSumma.Value;
+                decimal balance = this.nSumma.Value;
                 decimal payment = 0M;
                 decimal interest = 0M;
                 decimal totalDebt = 0M;
                 decimal totalInterest = 0M;
-                if (this.rbAnyitent.Checked)
+                if (this.rbAnnuity.Checked)
                 {
                     payment = this.getSumma();
                     int month = 1;
@@ -118,9 +118,9 @@ namespace FaceFinance
                     {
                         // Interest is charged on the balance still owed, so the principal share of
                         // the fixed payment grows each month.
-                        interest = (nSumma * this.nProcent.Value) / 1200M;
+                        interest = (balance * this.nProcent.Value) / 1200M;
                         this.dgResult.Rows.Add(new object[] { payment, month, payment - interest, interest });
-                        nSumma -= payment - interest;
+                        balance -= payment - interest;
                         totalDebt += payment - interest;
                         totalInterest += interest;
                         month++;
@@ -134,12 +134,12 @@ namespace FaceFinance
                     // Differentiated schedule: the principal is a fixed share and the interest
                     // falls with the balance. Example: 120000 over 12 months at 12% starts at
                     // 10000 + 1200 = 11200 and ends at 10000 + 100.
-                    payment = nSumma / this.nKol.Value;
+                    payment = balance / this.nKol.Value;
                     for (int month = 1; month <= Convert.ToInt32(this.nKol.Value); month++)
                     {
-                        interest = (nSumma * this.nProcent.Value) / 1200M;
+                        interest = (balance * this.nProcent.Value) / 1200M;
                         this.dgResult.Rows.Add(new object[] { payment + interest, month, payment, interest });
-                        nSumma -= payment;
+                        balance -= payment;
                         totalDebt += payment;
                         totalInterest += interest;
                     }
@@ -248,7 +248,7 @@ namespace FaceFinance
             this.toollbProcent = new ToolStripLabel();
             this.toolSep2 = new ToolStripSeparator();
             this.tSumma = new ToolStripTextBox();
-            this.toollbPopolneniy = new ToolStripLabel();
+            this.toollbSumma = new ToolStripLabel();
             this.toolSep1 = new ToolStripSeparator();
             this.tSummaAll = new ToolStripTextBox();
             this.toollbSummaEnd = new ToolStripLabel();
@@ -258,13 +258,13 @@ namespace FaceFinance
             this.chkTask = new CheckBox();
             this.lbProcent = new Label();
             this.nProcent = new NumericUpDown();
-            this.lbCategory = new Label();
+            this.lbSchet = new Label();
             this.cbxSchet = new ComboBox();
             this.sCHETBindingSource = new BindingSource(this.components);
             this.faceFinanceDataSet = new FaceFinanceDataSet();
             this.butImport = new Button();
-            this.rbDeffirincial = new RadioButton();
-            this.rbAnyitent = new RadioButton();
+            this.rbDifferentiated = new RadioButton();
+            this.rbAnnuity = new RadioButton();
             this.lbdtOpen = new Label();
             this.dtOpen = new DateTimePicker();
             this.butRaschet = new Button();
@@ -390,7 +390,7 @@ namespace FaceFinance
             this.ts.Dock = DockStyle.Bottom;
             this.ts.Font = new Font("Trebuchet MS", 9f, FontStyle.Regular, GraphicsUnit.Point, 0xcc);
             this.ts.GripStyle = ToolStripGripStyle.Hidden;
-            this.ts.Items.AddRange(new ToolStripItem[] { this.tProcent, this.toollbProcent, this.toolSep2, this.tSumma, this.toollbPopolneniy, this.toolSep1, this.tSummaAll, this.toollbSummaEnd });
+            this.ts.Items.AddRange(new ToolStripItem[] { this.tProcent, this.toollbProcent, this.toolSep2, this.tSumma, this.toollbSumma, this.toolSep1, this.tSummaAll, this.toollbSummaEnd });
             this.ts.Location = new Point(0, 0x146);
             this.ts.Name = "ts";
             this.ts.Size = new Size(0x1ab, 0x19);
@@ -420,11 +420,11 @@ namespace FaceFinance
             this.tSumma.Size = new Size(90, 0x19);
             this.tSumma.Text = "0,00";
             this.tSumma.TextBoxTextAlign = HorizontalAlignment.Right;
-            this.toollbPopolneniy.Alignment = ToolStripItemAlignment.Right;
-            this.toollbPopolneniy.Font = new Font("Trebuchet MS", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xcc);
-            this.toollbPopolneniy.Name = "toollbPopolneniy";
-            this.toollbPopolneniy.Size = new Size(62, 0x16);
-            this.toollbPopolneniy.Text = "Платежей:";
+            this.toollbSumma.Alignment = ToolStripItemAlignment.Right;
+            this.toollbSumma.Font = new Font("Trebuchet MS", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0xcc);
+            this.toollbSumma.Name = "toollbSumma";
+            this.toollbSumma.Size = new Size(62, 0x16);
+            this.toollbSumma.Text = "Платежей:";
             this.toolSep1.Alignment = ToolStripItemAlignment.Right;
             this.toolSep1.Name = "toolSep1";
             this.toolSep1.Size = new Size(6, 0x19);
@@ -455,11 +455,11 @@ namespace FaceFinance
             this.gbSettings.Controls.Add(this.chkTask);
             this.gbSettings.Controls.Add(this.lbProcent);
             this.gbSettings.Controls.Add(this.nProcent);
-            this.gbSettings.Controls.Add(this.lbCategory);
+            this.gbSettings.Controls.Add(this.lbSchet);
             this.gbSettings.Controls.Add(this.cbxSchet);
             this.gbSettings.Controls.Add(this.butImport);
-            this.gbSettings.Controls.Add(this.rbDeffirincial);
-            this.gbSettings.Controls.Add(this.rbAnyitent);
+            this.gbSettings.Controls.Add(this.rbDifferentiated);
+            this.gbSettings.Controls.Add(this.rbAnnuity);
             this.gbSettings.Controls.Add(this.lbdtOpen);
             this.gbSettings.Controls.Add(this.dtOpen);
             this.gbSettings.Controls.Add(this.butRaschet);
@@ -512,14 +512,14 @@ namespace FaceFinance
             this.nProcent.Size = new Size(0x69, 30);
             this.nProcent.TabIndex = 9;
             this.nProcent.TextAlign = HorizontalAlignment.Right;
-            this.lbCategory.AutoSize = true;
-            this.lbCategory.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
-            this.lbCategory.ForeColor = SystemColors.ControlText;
-            this.lbCategory.Location = new Point(4, 0x11b);
-            this.lbCategory.Name = "lbCategory";
-            this.lbCategory.Size = new Size(0x37, 0x13);
-            this.lbCategory.TabIndex = 13;
-            this.lbCategory.Text = "Счет:";
+            this.lbSchet.AutoSize = true;
+            this.lbSchet.Font = new Font("Tahoma", 12f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
+            this.lbSchet.ForeColor = SystemColors.ControlText;
+            this.lbSchet.Location = new Point(4, 0x11b);
+            this.lbSchet.Name = "lbSchet";
+            this.lbSchet.Size = new Size(0x37, 0x13);
+            this.lbSchet.TabIndex = 13;
+            this.lbSchet.Text = "Счет:";
             this.cbxSchet.DataSource = this.sCHETBindingSource;
             this.cbxSchet.DisplayMember = "TITLE";
             this.cbxSchet.DropDownStyle = ComboBoxStyle.DropDownList;
@@ -547,26 +547,26 @@ namespace FaceFinance
             this.butImport.Text = "Перенести на счет";
             this.butImport.UseVisualStyleBackColor = false;
             this.butImport.Click += new EventHandler(this.butImport_Click);
-            this.rbDeffirincial.AutoSize = true;
-            this.rbDeffirincial.Font = new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
-            this.rbDeffirincial.Location = new Point(0xa7, 30);
-            this.rbDeffirincial.Name = "rbDeffirincial";
-            this.rbDeffirincial.Size = new Size(0xb2, 20);
-            this.rbDeffirincial.TabIndex = 1;
-            this.rbDeffirincial.Text = "дифференцированный";
-            this.rbDeffirincial.UseVisualStyleBackColor = true;
-            this.rbDeffirincial.CheckedChanged += new EventHandler(this.rbDeffirincial_CheckedChanged);
-            this.rbAnyitent.AutoSize = true;
-            this.rbAnyitent.Checked = true;
-            this.rbAnyitent.Font = new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
-            this.rbAnyitent.Location = new Point(0x30, 30);
-            this.rbAnyitent.Name = "rbAnyitent";
-            this.rbAnyitent.Size = new Size(0x71, 20);
-            this.rbAnyitent.TabIndex = 0;
-            this.rbAnyitent.TabStop = true;
-            this.rbAnyitent.Text = "ануитентный";
-            this.rbAnyitent.UseVisualStyleBackColor = true;
-            this.rbAnyitent.CheckedChanged += new EventHandler(this.rbAnyitent_CheckedChanged);
+            this.rbDifferentiated.AutoSize = true;
+            this.rbDifferentiated.Font = new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
+            this.rbDifferentiated.Location = new Point(0xa7, 30);
+            this.rbDifferentiated.Name = "rbDifferentiated";
+            this.rbDifferentiated.Size = new Size(0xb2, 20);
+            this.rbDifferentiated.TabIndex = 1;
+            this.rbDifferentiated.Text = "дифференцированный";
+            this.rbDifferentiated.UseVisualStyleBackColor = true;
+            this.rbDifferentiated.CheckedChanged += new EventHandler(this.rbDifferentiated_CheckedChanged);
+            this.rbAnnuity.AutoSize = true;
+            this.rbAnnuity.Checked = true;
+            this.rbAnnuity.Font = new Font("Tahoma", 9.75f, FontStyle.Bold, GraphicsUnit.Point, 0xcc);
+            this.rbAnnuity.Location = new Point(0x30, 30);
+            this.rbAnnuity.Name = "rbAnnuity";
+            this.rbAnnuity.Size = new Size(0x71, 20);
+            this.rbAnnuity.TabIndex = 0;
+            this.rbAnnuity.TabStop = true;
+            this.rbAnnuity.Text = "ануитентный";
+            this.rbAnnuity.UseVisualStyleBackColor = true;
+            this.rbAnnuity.CheckedChanged += new EventHandler(this.rbAnnuity_CheckedChanged);
             this.lbdtOpen.AutoSize = true;
             this.lbdtOpen.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 0xcc);
             this.lbdtOpen.Location = new Point(0x44, 0x3e);
@@ -738,27 +738,27 @@ namespace FaceFinance
         /// <summary>
         /// Keeps the two schedule types opposite each other.
         /// </summary>
-        private void rbAnyitent_CheckedChanged(object sender, EventArgs e)
+        private void rbAnnuity_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.rbAnyitent.Checked)
+            if (this.rbAnnuity.Checked)
             {
-                this.rbDeffirincial.Checked = false;
+                this.rbDifferentiated.Checked = false;
             }
             else
             {
-                this.rbDeffirincial.Checked = true;
+                this.rbDifferentiated.Checked = true;
             }
         }
 
-        private void rbDeffirincial_CheckedChanged(object sender, EventArgs e)
+        private void rbDifferentiated_CheckedChanged(object sender, EventArgs e)
         {
-            if (this.rbDeffirincial.Checked)
+            if (this.rbDifferentiated.Checked)
             {
-                this.rbAnyitent.Checked = false;
+                this.rbAnnuity.Checked = false;
             }
             else
             {
-                this.rbAnyitent.Checked = true;
+                this.rbAnnuity.Checked = true;
             }
         }
     }

@@ -17,7 +17,7 @@ namespace FaceFinance.Tests
             Get<NumericUpDown>(f, "nSumma").Value = 120000;
             Get<NumericUpDown>(f, "nProcent").Value = 12;
             Get<NumericUpDown>(f, "nKol").Value = 12;
-            Get<RadioButton>(f, annuity ? "rbAnyitent" : "rbDeffirincial").Checked = true;
+            Get<RadioButton>(f, annuity ? "rbAnnuity" : "rbDifferentiated").Checked = true;
             Click(f, "butRaschet");
             return f;
         }
