@@ -504,7 +504,7 @@ namespace FaceFinance
                     object idProcI = GetIDProduct(1, "Вклад(Доходы)");
                     object idProcP = GetIDProduct(2, "Вклад(Открытие/Пополнение)");
                     FaceFinanceDataSet.DOCSRow dr = faceFinanceDataSet.DOCS.NewDOCSRow();
-                    dr.DATE_TRN = Convert.ToDateTime(dtOpen.Value.Date);
+                    dr.DATE_TRN = dtOpen.Value.Date;
                     dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
                     dr.PRODUCT_ID = Convert.ToInt32(idProcP);
                     dr.KOL = 1;
@@ -524,7 +524,7 @@ namespace FaceFinance
                         if (SummaPop != 0)
                         {
                             dr = faceFinanceDataSet.DOCS.NewDOCSRow();
-                            dr.DATE_TRN = Convert.ToDateTime(curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value)));
+                            dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value));
                             dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
                             dr.PRODUCT_ID = Convert.ToInt32(idProcP);
                             dr.KOL = 1;
@@ -556,7 +556,7 @@ namespace FaceFinance
                         // Interest is posted for every row but the last one. The closing document
                         // below carries the final total instead.
                         dr = faceFinanceDataSet.DOCS.NewDOCSRow();
-                        dr.DATE_TRN = Convert.ToDateTime(curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value)));
+                        dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value));
                         dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
                         dr.PRODUCT_ID = Convert.ToInt32(idProcI);
                         dr.KOL = 1;
@@ -583,7 +583,7 @@ namespace FaceFinance
                         }
                     }
                     dr = faceFinanceDataSet.DOCS.NewDOCSRow();
-                    dr.DATE_TRN = Convert.ToDateTime(curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[dgResult.Rows.Count - 1].Cells[1].Value)));
+                    dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[dgResult.Rows.Count - 1].Cells[1].Value));
                     dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
                     dr.PRODUCT_ID = Convert.ToInt32(idProcI);
                     dr.KOL = 1;
