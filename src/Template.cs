@@ -503,10 +503,7 @@ namespace FaceFinance
                 loading = new Thread(new ThreadStart(LoadingForm));
                 loading.Start();
             }
-            catch (Exception ex)
-            {
-                string err = ex.Message;
-            }
+            catch { }
         }
 
         /// <summary>
@@ -518,10 +515,7 @@ namespace FaceFinance
             {
                load.close = true;
             }
-            catch (Exception ex)
-            {
-                string err = ex.Message;
-            }
+            catch { }
 
         }
 
