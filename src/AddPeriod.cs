@@ -16,7 +16,7 @@ namespace FaceFinance
         public Panel panPeriod;
         private Button butCancel;
         private Button butOk;
-        public CheckBox cheNed;
+        public CheckBox chkNed;
         public CheckBox chkPer;
         public CheckedListBox chkPerList;
         private IContainer components;
@@ -74,12 +74,12 @@ namespace FaceFinance
 
         private void butOk_Click(object sender, EventArgs e)
         {
-            bool flag = true;
+            bool check = true;
             DataRowView current = (DataRowView)this.pERIODBindingSource.Current;
             // IND starts at 6 (every N days) and the branches below overwrite it. The handlers
-            // never leave cheNed and chkPer both checked, so at most one branch applies.
+            // never leave chkNed and chkPer both checked, so at most one branch applies.
             current["IND"] = 6;
-            if (this.cheNed.Checked)
+            if (this.chkNed.Checked)
             {
                 // WeeksList items run Monday to Sunday at indexes 0 to 6, matching MON..SUN.
                 // Reordering the items breaks this mapping.
@@ -144,7 +144,7 @@ namespace FaceFinance
                 // period mode.
                 if (this.WeeksList.CheckedItems.Count == 0)
                 {
-                    flag = false;
+                    check = false;
                     MessageBox.Show("Выберете период перед сохранением!", "Внимание!");
                 }
             }
@@ -170,11 +170,11 @@ namespace FaceFinance
                 // is refused.
                 if (Convert.ToInt32(current["IND"]) == 6)
                 {
-                    flag = false;
+                    check = false;
                     MessageBox.Show("Выберете период перед сохранением!", "Внимание!");
                 }
             }
-            if (flag)
+            if (check)
             {
                 this.Validate();
                 this.pERIODBindingSource.EndEdit();
@@ -219,7 +219,7 @@ namespace FaceFinance
             this.labdays = new System.Windows.Forms.Label();
             this.labrep = new System.Windows.Forms.Label();
             this.numDays = new System.Windows.Forms.NumericUpDown();
-            this.cheNed = new System.Windows.Forms.CheckBox();
+            this.chkNed = new System.Windows.Forms.CheckBox();
             this.txtPerNm = new System.Windows.Forms.TextBox();
             this.labper = new System.Windows.Forms.Label();
             this.panExt.SuspendLayout();
@@ -314,7 +314,7 @@ namespace FaceFinance
             this.panPeriod.Controls.Add(this.labdays);
             this.panPeriod.Controls.Add(this.labrep);
             this.panPeriod.Controls.Add(this.numDays);
-            this.panPeriod.Controls.Add(this.cheNed);
+            this.panPeriod.Controls.Add(this.chkNed);
             this.panPeriod.Controls.Add(this.txtPerNm);
             this.panPeriod.Controls.Add(this.labper);
             this.panPeriod.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -425,18 +425,18 @@ namespace FaceFinance
             this.numDays.Size = new System.Drawing.Size(72, 23);
             this.numDays.TabIndex = 1;
             // 
-            // cheNed
+            // chkNed
             // 
-            this.cheNed.AutoSize = true;
-            this.cheNed.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            this.cheNed.Location = new System.Drawing.Point(9, 72);
-            this.cheNed.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.cheNed.Name = "cheNed";
-            this.cheNed.Size = new System.Drawing.Size(121, 20);
-            this.cheNed.TabIndex = 2;
-            this.cheNed.Text = "По дням недели";
-            this.cheNed.UseVisualStyleBackColor = true;
-            this.cheNed.CheckedChanged += new System.EventHandler(this.cheNed_CheckedChanged);
+            this.chkNed.AutoSize = true;
+            this.chkNed.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            this.chkNed.Location = new System.Drawing.Point(9, 72);
+            this.chkNed.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.chkNed.Name = "chkNed";
+            this.chkNed.Size = new System.Drawing.Size(121, 20);
+            this.chkNed.TabIndex = 2;
+            this.chkNed.Text = "По дням недели";
+            this.chkNed.UseVisualStyleBackColor = true;
+            this.chkNed.CheckedChanged += new System.EventHandler(this.chkNed_CheckedChanged);
             // 
             // txtPerNm
             // 
@@ -501,9 +501,9 @@ namespace FaceFinance
                         return;
 
                     case 5:
-                        // Checking the box first runs cheNed_CheckedChanged, which shows WeeksList
+                        // Checking the box first runs chkNed_CheckedChanged, which shows WeeksList
                         // and zeroes numDays, and then the days are ticked.
-                        this.cheNed.Checked = true;
+                        this.chkNed.Checked = true;
                         if (!Convert.IsDBNull(current["MON"]))
                         {
                             this.WeeksList.SetItemChecked(0, Convert.ToBoolean(current["MON"]));
@@ -575,7 +575,7 @@ namespace FaceFinance
                 this.chkPerList.SetItemChecked(2, false);
                 this.chkPerList.SetItemChecked(3, false);
                 this.chkPerList.SetItemChecked(4, false);
-                if (!this.cheNed.Checked)
+                if (!this.chkNed.Checked)
                 {
                     this.labrep.Visible = true;
                     this.labdays.Visible = true;
@@ -586,7 +586,7 @@ namespace FaceFinance
             else
             {
                 this.numDays.Value = 0;
-                this.cheNed.Checked = false;
+                this.chkNed.Checked = false;
                 this.labrep.Visible = false;
                 this.labdays.Visible = false;
                 this.numDays.Visible = false;
@@ -597,9 +597,9 @@ namespace FaceFinance
         /// <summary>
         /// This mirrors chkPer_CheckedChanged for the weekday list.
         /// </summary>
-        private void cheNed_CheckedChanged(object sender, EventArgs e)
+        private void chkNed_CheckedChanged(object sender, EventArgs e)
         {
-            if (!this.cheNed.Checked)
+            if (!this.chkNed.Checked)
             {
                 this.WeeksList.SetItemChecked(0, false);
                 this.WeeksList.SetItemChecked(1, false);

@@ -75,7 +75,7 @@ namespace FaceFinance
         /// <summary>
         /// Day number of 31 December gives the year length: 366 for 2024, 365 for 2023.
         /// </summary>
-        public int GetDaysOfYaer(DateTime dt)
+        public int GetDaysOfYear(DateTime dt)
         {
             dt = new DateTime(dt.Year, 12, 31, 0, 0, 0);
             return dt.DayOfYear;
@@ -128,7 +128,7 @@ namespace FaceFinance
                             // counting the opening day. Example: opened on 20 March gives 31 - 20
                             // + 1 = 12 days.
                             Days = DateTime.DaysInMonth(dtOpen.Value.Year, dtOpen.Value.Month) - dtOpen.Value.Day + 1;
-                            DaysOfYear = GetDaysOfYaer(dtOpen.Value);
+                            DaysOfYear = GetDaysOfYear(dtOpen.Value);
 
                             i = 1;
                             //Если есть капитализация
@@ -162,7 +162,7 @@ namespace FaceFinance
                                             // counted from the opening month, with that month's
                                             // own year length.
                                             Days = DateTime.DaysInMonth(dtOpen.Value.AddMonths(i - 1).Year, dtOpen.Value.AddMonths(i - 1).Month);
-                                            DaysOfYear = GetDaysOfYaer(dtOpen.Value.AddMonths(i - 1));
+                                            DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             // The last numDovlog months get no top-up. Example:
                                             // term 12 and numDovlog 3 give top-ups in months 2 to
                                             // 9 only; month 1 never gets one.
@@ -215,7 +215,7 @@ namespace FaceFinance
                                         else
                                         {
                                             Days = DateTime.DaysInMonth(dtOpen.Value.AddMonths(i - 1).Year, dtOpen.Value.AddMonths(i - 1).Month);
-                                            DaysOfYear = GetDaysOfYaer(dtOpen.Value.AddMonths(i - 1));
+                                            DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value) + 1))
                                             {
                                                 SummaExam = SummaExam + Proc;
@@ -236,7 +236,7 @@ namespace FaceFinance
                                     if (dtNow.AddDays(Convert.ToInt32(numKolPer.Value)).Month == dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Month
                                         && (SummaExam < numSummaNeed.Value || numSummaNeed.Value == 0))
                                     {
-                                        DaysOfYear = GetDaysOfYaer(dtNow);
+                                        DaysOfYear = GetDaysOfYear(dtNow);
                                         // The closing part-period counts the days up to the end
                                         // date's day of month. Example: ending 28 June gives 28
                                         // days. A term within the opening month (i is still 1)
@@ -287,7 +287,7 @@ namespace FaceFinance
                                         else
                                         {
                                             Days = DateTime.DaysInMonth(dtOpen.Value.AddMonths(i - 1).Year, dtOpen.Value.AddMonths(i - 1).Month);
-                                            DaysOfYear = GetDaysOfYaer(dtOpen.Value.AddMonths(i - 1));
+                                            DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (i > Convert.ToInt32(numKolPer.Value) - Convert.ToInt32(numDovlog.Value))
                                             {
                                                 SummaExam = SummaExam;
@@ -320,7 +320,7 @@ namespace FaceFinance
                                         else
                                         {
                                             Days = DateTime.DaysInMonth(dtOpen.Value.AddMonths(i - 1).Year, dtOpen.Value.AddMonths(i - 1).Month);
-                                            DaysOfYear = GetDaysOfYaer(dtOpen.Value.AddMonths(i - 1));
+                                            DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value) + 1))
                                             {
                                                 SummaExam = SummaExam;
@@ -340,7 +340,7 @@ namespace FaceFinance
                                     {
                                         if (SummaExam < numSummaNeed.Value || numSummaNeed.Value == 0)
                                         {
-                                            DaysOfYear = GetDaysOfYaer(dtNow);
+                                            DaysOfYear = GetDaysOfYear(dtNow);
                                             Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day - (i == 1 ? dtOpen.Value.Day - 1 : 0);
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value)))
                                             {

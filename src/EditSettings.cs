@@ -115,15 +115,15 @@ namespace FaceFinance
                         {
                             // The key is read before the dialog, because Fill clears the table and
                             // the current row is lost.
-                            object sender1 = ((DataRowView)eDIZMBindingSource.Current)["EDIZM_ID"];
-                            using (EditEdizm edizm = new EditEdizm(sender1))
+                            object id = ((DataRowView)eDIZMBindingSource.Current)["EDIZM_ID"];
+                            using (EditEdizm edizm = new EditEdizm(id))
                             {
                                 if (edizm.ShowDialog() == DialogResult.OK)
                                 {
                                     this.eDIZMTableAdapter.Fill(this.faceFinanceDataSet.EDIZM);
                                     // Moves the selection back to the edited row, found again by
                                     // its key after the table has been reloaded.
-                                    eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", sender1);
+                                    eDIZMBindingSource.Position = eDIZMBindingSource.Find("EDIZM_ID", id);
                                 }
                             }
                         }
@@ -131,13 +131,13 @@ namespace FaceFinance
                     case 3:
                         if (pERIODBindingSource.Current != null)
                         {
-                            object sender1 = ((DataRowView)pERIODBindingSource.Current)["PERIOD_ID"];
-                            using (AddPeriod addPeriod = new AddPeriod(sender1))
+                            object id = ((DataRowView)pERIODBindingSource.Current)["PERIOD_ID"];
+                            using (AddPeriod addPeriod = new AddPeriod(id))
                             {
                                 if (addPeriod.ShowDialog() == DialogResult.OK)
                                 {
                                     this.pERIODTableAdapter.Fill(this.faceFinanceDataSet.PERIOD);
-                                    pERIODBindingSource.Position = pERIODBindingSource.Find("PERIOD_ID", sender1);
+                                    pERIODBindingSource.Position = pERIODBindingSource.Find("PERIOD_ID", id);
                                 }
                             }
                         }
@@ -145,13 +145,13 @@ namespace FaceFinance
                     default:
                         if (cATEGORYSBindingSource.Current != null)
                         {
-                            object sender1 = ((DataRowView)cATEGORYSBindingSource.Current)["CATEGORY_ID"];
-                            using (ChooseProduct chooseProduct = new ChooseProduct(sender1, type))
+                            object id = ((DataRowView)cATEGORYSBindingSource.Current)["CATEGORY_ID"];
+                            using (ChooseProduct chooseProduct = new ChooseProduct(id, type))
                             {
                                 if (chooseProduct.ShowDialog() == DialogResult.OK)
                                 {
                                     this.cATEGORYSTableAdapter.Fill(this.faceFinanceDataSet.CATEGORYS);
-                                    cATEGORYSBindingSource.Position = cATEGORYSBindingSource.Find("CATEGORY_ID", sender1);
+                                    cATEGORYSBindingSource.Position = cATEGORYSBindingSource.Find("CATEGORY_ID", id);
                                 }
                             }
                         }

@@ -57,8 +57,8 @@ namespace FaceFinance
             this.dtEnd = new System.Windows.Forms.DateTimePicker();
             this.dtBeg = new System.Windows.Forms.DateTimePicker();
             this.pnlUp = new System.Windows.Forms.Panel();
-            this.pnlRates = new System.Windows.Forms.Panel();
-            this.dgRates = new System.Windows.Forms.DataGridView();
+            this.pnlDocs = new System.Windows.Forms.Panel();
+            this.dgDocs = new System.Windows.Forms.DataGridView();
             this.DT_TRN = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.kOLDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.sUMMAINDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -89,8 +89,8 @@ namespace FaceFinance
             ((System.ComponentModel.ISupportInitialize)(this.cATEGORYSFLTBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).BeginInit();
             this.pnlUp.SuspendLayout();
-            this.pnlRates.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgRates)).BeginInit();
+            this.pnlDocs.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDocs)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dOCSVIEWBindingSource)).BeginInit();
             this.toolTotal.SuspendLayout();
             this.pnlChart.SuspendLayout();
@@ -305,7 +305,7 @@ namespace FaceFinance
             // pnlUp
             // 
             this.pnlUp.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.pnlUp.Controls.Add(this.pnlRates);
+            this.pnlUp.Controls.Add(this.pnlDocs);
             this.pnlUp.Controls.Add(this.pnlChart);
             this.pnlUp.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlUp.Location = new System.Drawing.Point(0, 141);
@@ -314,25 +314,25 @@ namespace FaceFinance
             this.pnlUp.Size = new System.Drawing.Size(563, 362);
             this.pnlUp.TabIndex = 2;
             // 
-            // pnlRates
+            // pnlDocs
             // 
-            this.pnlRates.Controls.Add(this.dgRates);
-            this.pnlRates.Controls.Add(this.toolTotal);
-            this.pnlRates.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlRates.Location = new System.Drawing.Point(0, 0);
-            this.pnlRates.Name = "pnlRates";
-            this.pnlRates.Size = new System.Drawing.Size(561, 159);
-            this.pnlRates.TabIndex = 0;
+            this.pnlDocs.Controls.Add(this.dgDocs);
+            this.pnlDocs.Controls.Add(this.toolTotal);
+            this.pnlDocs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlDocs.Location = new System.Drawing.Point(0, 0);
+            this.pnlDocs.Name = "pnlDocs";
+            this.pnlDocs.Size = new System.Drawing.Size(561, 159);
+            this.pnlDocs.TabIndex = 0;
             // 
-            // dgRates
+            // dgDocs
             // 
-            this.dgRates.AllowUserToAddRows = false;
-            this.dgRates.AllowUserToDeleteRows = false;
-            this.dgRates.AllowUserToResizeColumns = false;
-            this.dgRates.AllowUserToResizeRows = false;
-            this.dgRates.AutoGenerateColumns = false;
-            this.dgRates.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
-            this.dgRates.BackgroundColor = System.Drawing.Color.White;
+            this.dgDocs.AllowUserToAddRows = false;
+            this.dgDocs.AllowUserToDeleteRows = false;
+            this.dgDocs.AllowUserToResizeColumns = false;
+            this.dgDocs.AllowUserToResizeRows = false;
+            this.dgDocs.AutoGenerateColumns = false;
+            this.dgDocs.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
+            this.dgDocs.BackgroundColor = System.Drawing.Color.White;
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle1.Font = new System.Drawing.Font("Tahoma", 10F);
@@ -340,14 +340,14 @@ namespace FaceFinance
             dataGridViewCellStyle1.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle1.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
             dataGridViewCellStyle1.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgRates.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
-            this.dgRates.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dgRates.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dgDocs.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle1;
+            this.dgDocs.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dgDocs.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.DT_TRN,
             this.kOLDataGridViewTextBoxColumn,
             this.sUMMAINDataGridViewTextBoxColumn,
             this.sUMMAOUTDataGridViewTextBoxColumn});
-            this.dgRates.DataSource = this.dOCSVIEWBindingSource;
+            this.dgDocs.DataSource = this.dOCSVIEWBindingSource;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Tahoma", 10F);
@@ -355,16 +355,16 @@ namespace FaceFinance
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.Color.Gold;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dgRates.DefaultCellStyle = dataGridViewCellStyle2;
-            this.dgRates.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dgRates.Location = new System.Drawing.Point(0, 0);
-            this.dgRates.MultiSelect = false;
-            this.dgRates.Name = "dgRates";
-            this.dgRates.ReadOnly = true;
-            this.dgRates.RowHeadersVisible = false;
-            this.dgRates.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.dgRates.Size = new System.Drawing.Size(561, 133);
-            this.dgRates.TabIndex = 4;
+            this.dgDocs.DefaultCellStyle = dataGridViewCellStyle2;
+            this.dgDocs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dgDocs.Location = new System.Drawing.Point(0, 0);
+            this.dgDocs.MultiSelect = false;
+            this.dgDocs.Name = "dgDocs";
+            this.dgDocs.ReadOnly = true;
+            this.dgDocs.RowHeadersVisible = false;
+            this.dgDocs.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+            this.dgDocs.Size = new System.Drawing.Size(561, 133);
+            this.dgDocs.TabIndex = 4;
             // 
             // DT_TRN
             // 
@@ -624,9 +624,9 @@ namespace FaceFinance
             ((System.ComponentModel.ISupportInitialize)(this.cATEGORYSFLTBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.faceFinanceDataSet)).EndInit();
             this.pnlUp.ResumeLayout(false);
-            this.pnlRates.ResumeLayout(false);
-            this.pnlRates.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dgRates)).EndInit();
+            this.pnlDocs.ResumeLayout(false);
+            this.pnlDocs.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dgDocs)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dOCSVIEWBindingSource)).EndInit();
             // Mono sizes a tool strip text box to its text, not to its Size, so the totals were cut off
             // or empty; a minimum size keeps the designed one.
@@ -645,7 +645,7 @@ namespace FaceFinance
 
         private System.Windows.Forms.Panel pnlFilter;
         private System.Windows.Forms.Panel pnlUp;
-        private System.Windows.Forms.Panel pnlRates;
+        private System.Windows.Forms.Panel pnlDocs;
         private System.Windows.Forms.Panel pnlChart;
         private System.Windows.Forms.DataVisualization.Charting.Chart chart;
         private System.Windows.Forms.GroupBox gbSettings;
@@ -662,7 +662,7 @@ namespace FaceFinance
         private System.Windows.Forms.BindingSource dOCSVIEWBindingSource;
         private FaceFinanceDataSetTableAdapters.DOCSVIEWTableAdapter dOCSVIEWTableAdapter;
         private FaceFinanceDataSetTableAdapters.TableAdapterManager tableAdapterManager;
-        private System.Windows.Forms.DataGridView dgRates;
+        private System.Windows.Forms.DataGridView dgDocs;
         private System.Windows.Forms.DataGridViewTextBoxColumn DT_TRN;
         private System.Windows.Forms.DataGridViewTextBoxColumn kOLDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn sUMMAINDataGridViewTextBoxColumn;

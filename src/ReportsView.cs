@@ -35,25 +35,25 @@ namespace FaceFinance
             cbxCategory.SelectedIndex = -1;
         }
 
-        private void GetTotal(BindingSource sourse)
+        private void GetTotal(BindingSource source)
         {
             decimal sum_in = 0;
             decimal sum_out = 0;
-            int position = sourse.Position;
-            for (int i = 0; i < sourse.Count; i++)
+            int position = source.Position;
+            for (int i = 0; i < source.Count; i++)
             {
                 // Totals are summed by moving the binding position row by row, then the original
                 // position is restored so the grid selection stays put. With no rows, all three
                 // totals show 0.00.
-                sourse.Position = i;
-                sum_in += Convert.ToDecimal(((DataRowView)sourse.Current)["SUMMA_IN"]);
-                sum_out += Convert.ToDecimal(((DataRowView)sourse.Current)["SUMMA_OUT"]);
+                source.Position = i;
+                sum_in += Convert.ToDecimal(((DataRowView)source.Current)["SUMMA_IN"]);
+                sum_out += Convert.ToDecimal(((DataRowView)source.Current)["SUMMA_OUT"]);
             }
             toolSUM_IN.Text = String.Format("{0:0.00}", Decimal.Round(sum_in, 2));
             toolSUM_OUT.Text = String.Format("{0:0.00}", Decimal.Round(sum_out, 2));
             // For example, income 1500.25 and expense 320.10 give a balance of 1180.15.
             toolSALDO.Text = String.Format("{0:0.00}", Decimal.Round(sum_in - sum_out, 2));
-            sourse.Position = position;
+            source.Position = position;
         }
 
         private void rbKol_CheckedChanged(object sender, EventArgs e)

@@ -109,7 +109,7 @@ namespace FaceFinance.Tests
         }
 
         [Theory]
-        [InlineData("cheNed", "WeeksList", new[] { 0, 4 }, 5, "1000100")]
+        [InlineData("chkNed", "WeeksList", new[] { 0, 4 }, 5, "1000100")]
         [InlineData("chkPer", "chkPerList", new[] { 2 }, 2, "0000000")]
         public void PeriodModeSetsInd(string mode, string list, int[] items, int ind, string days)
         {

@@ -100,7 +100,7 @@ namespace FaceFinance.Tests
 
         static string Totals(ReportsView f)
         {
-            return Get<DataGridView>(f, "dgRates").RowCount + ": " + string.Join(" ",
+            return Get<DataGridView>(f, "dgDocs").RowCount + ": " + string.Join(" ",
                 new[] { "toolSUM_IN", "toolSUM_OUT", "toolSALDO" }.Select(n => Get<ToolStripTextBox>(f, n).Text));
         }
 
