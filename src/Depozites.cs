@@ -120,7 +120,7 @@ namespace FaceFinance
                         if (!cbProcentSett.Checked || (cbProcentSett.Checked && CheckSettingsProc() && dgSettingProc.RowCount > 1))
                         {
                             dgResult.Rows.Clear();
-                            decimal SummaExam = 0, Proc = 0, Procents = 0, SummaDep = 0;
+                            decimal Balance = 0, Proc = 0, Procents = 0, SummaDep = 0;
                             int Days, DaysOfYear, i;
                             DateTime dtNow;
 
@@ -138,8 +138,8 @@ namespace FaceFinance
                                 if (cbMonth.Checked)
                                 {
                                     //Цикл начисления %/пополнение
-                                    SummaExam = numSumma.Value;
-                                    for (; i <= Convert.ToInt32(numKolPer.Value) || (SummaExam < numSummaNeed.Value && numSummaNeed.Value != 0); i++)
+                                    Balance = numSumma.Value;
+                                    for (; i <= Convert.ToInt32(numKolPer.Value) || (Balance < numSummaNeed.Value && numSummaNeed.Value != 0); i++)
                                     {
                                         if (i == 1)
                                         {
@@ -147,14 +147,14 @@ namespace FaceFinance
                                             // days / (days in year × 100). Example: 100000 at 10%
                                             // for 12 days of a 365-day year gives 12000000 / 36500
                                             // = 328.77.
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Proc;
                                             SummaDep = 0;
                                             // Column order is balance, month number, rate,
                                             // interest. butImport_Click reads Cells[0], Cells[1]
                                             // and Cells[3] by position, so the order must not
                                             // change.
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         else
                                         {
@@ -172,45 +172,45 @@ namespace FaceFinance
                                                 // balance before this month's interest is worked
                                                 // out. Swapping the two steps would drop one month
                                                 // of compounding.
-                                                SummaExam = SummaExam + Proc;
+                                                Balance = Balance + Proc;
                                             }
                                             else
                                             {
-                                                SummaExam = SummaExam + Proc + numSummaPer.Value;
+                                                Balance = Balance + Proc + numSummaPer.Value;
                                                 SummaDep += numSummaPer.Value;
                                             }
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
 
                                             Procents = Procents + Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
 
-                                            if (SummaExam > numSummaNeed.Value && numSummaNeed.Value != 0)
+                                            if (Balance > numSummaNeed.Value && numSummaNeed.Value != 0)
                                                 break;
                                         }
                                     }
                                     // Inside the loop each month's interest is capitalised only at
                                     // the start of the next month. This adds the last month's
                                     // interest so the total includes it.
-                                    SummaExam += Proc;
+                                    Balance += Proc;
                                 }
                                 //Если с помощью начислений за дни - ВНИМАНИЕ комментарии по принципу кода 
                                 // В месяцах, так как код идентичен
                                 if (cbDay.Checked)
                                 {
                                     dtNow = dtOpen.Value;
-                                    SummaExam = numSumma.Value;
+                                    Balance = numSumma.Value;
                                     // In day mode numKolPer is a number of days. Months run while
                                     // the first day of the month after row i is not after the end
                                     // date. Example: opened 20 March for 100 days ends 28 June, so
                                     // rows 1 to 3 are made and i leaves the loop at 4; ending 10
                                     // June gives the same rows.
-                                    while (dtNow.AddMonths(i).AddDays(1 - dtNow.AddMonths(i).Day) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)) || (SummaExam < numSummaNeed.Value && numSummaNeed.Value != 0))
+                                    while (dtNow.AddMonths(i).AddDays(1 - dtNow.AddMonths(i).Day) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)) || (Balance < numSummaNeed.Value && numSummaNeed.Value != 0))
                                     {
                                         if (i == 1)
                                         {
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         else
                                         {
@@ -218,23 +218,23 @@ namespace FaceFinance
                                             DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value) + 1))
                                             {
-                                                SummaExam = SummaExam + Proc;
+                                                Balance = Balance + Proc;
                                             }
                                             else
                                             {
-                                                SummaExam = SummaExam + Proc + numSummaPer.Value;
+                                                Balance = Balance + Proc + numSummaPer.Value;
                                                 SummaDep += numSummaPer.Value;
                                             }
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Procents + Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         i++;
                                     }
                                     // Adds a closing part-period for the days of the end month,
                                     // unless the target sum has already been reached.
                                     if (dtNow.AddDays(Convert.ToInt32(numKolPer.Value)).Month == dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Month
-                                        && (SummaExam < numSummaNeed.Value || numSummaNeed.Value == 0))
+                                        && (Balance < numSummaNeed.Value || numSummaNeed.Value == 0))
                                     {
                                         DaysOfYear = GetDaysOfYear(dtNow);
                                         // The closing part-period counts the days up to the end
@@ -246,20 +246,20 @@ namespace FaceFinance
                                         // month offset.
                                         if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value)))
                                         {
-                                            SummaExam = SummaExam + Proc;
+                                            Balance = Balance + Proc;
                                         }
                                         else
                                         {
-                                            SummaExam = SummaExam + Proc + numSummaPer.Value;
+                                            Balance = Balance + Proc + numSummaPer.Value;
                                             SummaDep += numSummaPer.Value;
                                         }
-                                        Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
-                                        dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                        Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                        dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         Procents = Procents + Proc;
                                     }
                                     // Capitalises the last computed interest, as the month branch
                                     // does.
-                                    SummaExam += Proc;
+                                    Balance += Proc;
                                 }
                             }
                             else
@@ -273,16 +273,16 @@ namespace FaceFinance
                                     // Without capitalisation interest only builds up in Procents
                                     // and never joins the balance. The target test therefore
                                     // compares balance plus interest.
-                                    SummaExam = numSumma.Value;
+                                    Balance = numSumma.Value;
                                     while (i <= Convert.ToInt32(numKolPer.Value)
-                                         || (SummaExam + Procents < numSummaNeed.Value && numSummaNeed.Value != 0))
+                                         || (Balance + Procents < numSummaNeed.Value && numSummaNeed.Value != 0))
                                     {
                                         if (i == 1)
                                         {
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Proc;
                                             SummaDep = 0;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         else
                                         {
@@ -290,16 +290,16 @@ namespace FaceFinance
                                             DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (i > Convert.ToInt32(numKolPer.Value) - Convert.ToInt32(numDovlog.Value))
                                             {
-                                                SummaExam = SummaExam;
+                                                Balance = Balance;
                                             }
                                             else
                                             {
-                                                SummaExam += numSummaPer.Value;
+                                                Balance += numSummaPer.Value;
                                                 SummaDep += numSummaPer.Value;
                                             }
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Procents + Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         i++;
                                     }
@@ -307,15 +307,15 @@ namespace FaceFinance
                                 if (cbDay.Checked)
                                 {
                                     dtNow = dtOpen.Value;
-                                    SummaExam = numSumma.Value;
+                                    Balance = numSumma.Value;
                                     while (dtNow.AddMonths(i).AddDays(1 - dtNow.AddMonths(i).Day) <= dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value))
-                                        || (SummaExam + Procents < numSummaNeed.Value && numSummaNeed.Value != 0))
+                                        || (Balance + Procents < numSummaNeed.Value && numSummaNeed.Value != 0))
                                     {
                                         if (i == 1)
                                         {
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         else
                                         {
@@ -323,36 +323,36 @@ namespace FaceFinance
                                             DaysOfYear = GetDaysOfYear(dtOpen.Value.AddMonths(i - 1));
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value) + 1))
                                             {
-                                                SummaExam = SummaExam;
+                                                Balance = Balance;
                                             }
                                             else
                                             {
-                                                SummaExam += numSummaPer.Value;
+                                                Balance += numSummaPer.Value;
                                                 SummaDep += numSummaPer.Value;
                                             }
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
                                             Procents = Procents + Proc;
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                         }
                                         i++;
                                     }
                                     if (dtNow.AddDays(Convert.ToInt32(numKolPer.Value)).Month == dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Month)
                                     {
-                                        if (SummaExam < numSummaNeed.Value || numSummaNeed.Value == 0)
+                                        if (Balance < numSummaNeed.Value || numSummaNeed.Value == 0)
                                         {
                                             DaysOfYear = GetDaysOfYear(dtNow);
                                             Days = dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).Day - (i == 1 ? dtOpen.Value.Day - 1 : 0);
                                             if (dtNow.AddMonths(i) > dtOpen.Value.AddDays(Convert.ToInt32(numKolPer.Value)).AddMonths(-Convert.ToInt32(numDovlog.Value)))
                                             {
-                                                SummaExam = SummaExam;
+                                                Balance = Balance;
                                             }
                                             else
                                             {
-                                                SummaExam += numSummaPer.Value;
+                                                Balance += numSummaPer.Value;
                                                 SummaDep += numSummaPer.Value;
                                             }
-                                            Proc = (SummaExam * GetProcent(SummaExam, numProcent.Value) * Days) / (DaysOfYear * 100);
-                                            dgResult.Rows.Add(SummaExam, i, GetProcent(SummaExam, numProcent.Value), Proc);
+                                            Proc = (Balance * GetProcent(Balance, numProcent.Value) * Days) / (DaysOfYear * 100);
+                                            dgResult.Rows.Add(Balance, i, GetProcent(Balance, numProcent.Value), Proc);
                                             Procents = Procents + Proc;
                                         }
                                     }
@@ -362,7 +362,7 @@ namespace FaceFinance
                             // shown on its own. butImport_Click parses this text back with
                             // Convert.ToDecimal, so it must stay a plain number in the current
                             // culture.
-                            toolSummaEnd.Text = Convert.ToString(Decimal.Round(SummaExam, 2));
+                            toolSummaEnd.Text = Convert.ToString(Decimal.Round(Balance, 2));
                             // Counts monthly top-ups only, not the opening amount.
                             toolPopolneniy.Text = Convert.ToString(Decimal.Round(SummaDep, 2));
                             toolProcent.Text = Convert.ToString(Decimal.Round(Procents, 2));
@@ -501,12 +501,12 @@ namespace FaceFinance
                     // Monthly documents are dated from the first day of the opening month plus the
                     // row's month number. Example: opened 20 March, month 1 is posted on 1 April.
                     DateTime curBegin = new DateTime(dtOpen.Value.Year, dtOpen.Value.Month, 1, 0, 0, 0);
-                    object idProcI = GetIDProduct(1, "Вклад(Доходы)");
-                    object idProcP = GetIDProduct(2, "Вклад(Открытие/Пополнение)");
+                    object incomeProductId = GetIDProduct(1, "Вклад(Доходы)");
+                    object depositProductId = GetIDProduct(2, "Вклад(Открытие/Пополнение)");
                     FaceFinanceDataSet.DOCSRow dr = faceFinanceDataSet.DOCS.NewDOCSRow();
                     dr.DATE_TRN = dtOpen.Value.Date;
                     dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
-                    dr.PRODUCT_ID = Convert.ToInt32(idProcP);
+                    dr.PRODUCT_ID = Convert.ToInt32(depositProductId);
                     dr.KOL = 1;
                     // The opening document carries the first row's balance and is dated on the
                     // opening day itself.
@@ -526,7 +526,7 @@ namespace FaceFinance
                             dr = faceFinanceDataSet.DOCS.NewDOCSRow();
                             dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value));
                             dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
-                            dr.PRODUCT_ID = Convert.ToInt32(idProcP);
+                            dr.PRODUCT_ID = Convert.ToInt32(depositProductId);
                             dr.KOL = 1;
                             dr.CEN = Convert.ToDouble(SummaPop);
                             dr.SUMMA = Convert.ToDouble(SummaPop);
@@ -536,21 +536,21 @@ namespace FaceFinance
 
                             if (chkTask.Checked)
                             {
-                                FaceFinanceDataSet.TASKSRow trP = faceFinanceDataSet.TASKS.NewTASKSRow();
-                                trP.DATE_BEG = dr.DATE_TRN;
+                                FaceFinanceDataSet.TASKSRow task = faceFinanceDataSet.TASKS.NewTASKSRow();
+                                task.DATE_BEG = dr.DATE_TRN;
                                 // Each reminder spans two hours from the document date.
-                                trP.DATE_END = dr.DATE_TRN.AddHours(2);
-                                trP.USER_ID = Convert.ToInt32(user);
+                                task.DATE_END = dr.DATE_TRN.AddHours(2);
+                                task.USER_ID = Convert.ToInt32(user);
                                 // IS_MAIL and ALARM are set only when mail is chosen; otherwise
                                 // they keep the row defaults.
                                 if (chkMail.Checked)
                                 {
-                                    trP.IS_MAIL = Convert.ToInt16(chkMail.Checked);
-                                    trP.ALARM = 3600;
+                                    task.IS_MAIL = Convert.ToInt16(chkMail.Checked);
+                                    task.ALARM = 3600;
                                 }
-                                trP.COMMENT = String.Format("Довложение по вкладу на сумму: {0:0.00} до {1:dd.MM.yyyy}",
+                                task.COMMENT = String.Format("Довложение по вкладу на сумму: {0:0.00} до {1:dd.MM.yyyy}",
                                                             SummaPop, dr.DATE_TRN);
-                                faceFinanceDataSet.TASKS.AddTASKSRow(trP);
+                                faceFinanceDataSet.TASKS.AddTASKSRow(task);
                             }
                         }
                         // Interest is posted for every row but the last one. The closing document
@@ -558,7 +558,7 @@ namespace FaceFinance
                         dr = faceFinanceDataSet.DOCS.NewDOCSRow();
                         dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[i].Cells[1].Value));
                         dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
-                        dr.PRODUCT_ID = Convert.ToInt32(idProcI);
+                        dr.PRODUCT_ID = Convert.ToInt32(incomeProductId);
                         dr.KOL = 1;
                         dr.CEN = Convert.ToDouble(Decimal.Round(Convert.ToDecimal(dgResult.Rows[i].Cells[3].Value), 2));
                         dr.SUMMA = Convert.ToDouble(Decimal.Round(Convert.ToDecimal(dgResult.Rows[i].Cells[3].Value), 2));
@@ -567,25 +567,25 @@ namespace FaceFinance
                         //Нужно ли создавать задание
                         if (chkTask.Checked)
                         {
-                            FaceFinanceDataSet.TASKSRow trD = faceFinanceDataSet.TASKS.NewTASKSRow();
-                            trD.DATE_BEG = dr.DATE_TRN;
-                            trD.DATE_END = dr.DATE_TRN.AddHours(2);
-                            trD.USER_ID = Convert.ToInt32(user);
+                            FaceFinanceDataSet.TASKSRow task = faceFinanceDataSet.TASKS.NewTASKSRow();
+                            task.DATE_BEG = dr.DATE_TRN;
+                            task.DATE_END = dr.DATE_TRN.AddHours(2);
+                            task.USER_ID = Convert.ToInt32(user);
                             if (chkMail.Checked)
                             {
-                                trD.IS_MAIL = Convert.ToInt16(chkMail.Checked);
-                                trD.ALARM = 15;
+                                task.IS_MAIL = Convert.ToInt16(chkMail.Checked);
+                                task.ALARM = 15;
                             }
 
-                            trD.COMMENT = String.Format("Начисление процентов по вкладу на сумму: {0:0.00} до {1:dd.MM.yyyy}",
+                            task.COMMENT = String.Format("Начисление процентов по вкладу на сумму: {0:0.00} до {1:dd.MM.yyyy}",
                                                         dr.SUMMA, dr.DATE_TRN);
-                            faceFinanceDataSet.TASKS.AddTASKSRow(trD);
+                            faceFinanceDataSet.TASKS.AddTASKSRow(task);
                         }
                     }
                     dr = faceFinanceDataSet.DOCS.NewDOCSRow();
                     dr.DATE_TRN = curBegin.AddMonths(Convert.ToInt32(dgResult.Rows[dgResult.Rows.Count - 1].Cells[1].Value));
                     dr.SCHET_ID = Convert.ToInt32(cbxSchet.SelectedValue);
-                    dr.PRODUCT_ID = Convert.ToInt32(idProcI);
+                    dr.PRODUCT_ID = Convert.ToInt32(incomeProductId);
                     dr.KOL = 1;
                     // The closing amount is parsed back from the total shown on screen, not taken
                     // from the grid.
@@ -595,19 +595,19 @@ namespace FaceFinance
                     faceFinanceDataSet.DOCS.AddDOCSRow(dr);
                     if (chkTask.Checked)
                     {
-                        FaceFinanceDataSet.TASKSRow trK = faceFinanceDataSet.TASKS.NewTASKSRow();
-                        trK.DATE_BEG = dr.DATE_TRN;
-                        trK.DATE_END = dr.DATE_TRN.AddHours(2);
-                        trK.USER_ID = Convert.ToInt32(user);
+                        FaceFinanceDataSet.TASKSRow task = faceFinanceDataSet.TASKS.NewTASKSRow();
+                        task.DATE_BEG = dr.DATE_TRN;
+                        task.DATE_END = dr.DATE_TRN.AddHours(2);
+                        task.USER_ID = Convert.ToInt32(user);
                         if (chkMail.Checked)
                         {
-                            trK.IS_MAIL = Convert.ToInt16(chkMail.Checked);
-                            trK.ALARM = 15;
+                            task.IS_MAIL = Convert.ToInt16(chkMail.Checked);
+                            task.ALARM = 15;
                         }
 
-                        trK.COMMENT = String.Format("Закрытие вклада и перевод депозитных средств на сумму: {0:0.00} до {1:dd.MM.yyyy}",
+                        task.COMMENT = String.Format("Закрытие вклада и перевод депозитных средств на сумму: {0:0.00} до {1:dd.MM.yyyy}",
                                                     dr.SUMMA, dr.DATE_TRN);
-                        faceFinanceDataSet.TASKS.AddTASKSRow(trK);
+                        faceFinanceDataSet.TASKS.AddTASKSRow(task);
                     }
                     // Validate and EndEdit commit pending edits before UpdateAll writes the data
                     // set.

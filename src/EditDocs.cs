@@ -48,12 +48,12 @@ namespace FaceFinance
             else
             {
                 // диалог открыли для добавления
-                FaceFinanceDataSet.DOCSRow f_row = faceFinanceDataSet.DOCS.NewDOCSRow();
+                FaceFinanceDataSet.DOCSRow row = faceFinanceDataSet.DOCS.NewDOCSRow();
                 // A new row starts dated now and tied to the account. MoveLast makes it the
                 // current row.
-                f_row.DATE_TRN = DateTime.Now;
-                f_row.SCHET_ID = Convert.ToInt32(schet);
-                faceFinanceDataSet.DOCS.AddDOCSRow(f_row);
+                row.DATE_TRN = DateTime.Now;
+                row.SCHET_ID = Convert.ToInt32(schet);
+                faceFinanceDataSet.DOCS.AddDOCSRow(row);
                 dOCSBindingSource.MoveLast();
             }
         }
@@ -287,10 +287,10 @@ namespace FaceFinance
             switch (e.KeyData)
             {
                 case Keys.F2: // добавить запись
-                    FaceFinanceDataSet.DOCSRow f_row = faceFinanceDataSet.DOCS.NewDOCSRow();
-                    f_row.DATE_TRN = DateTime.Now;
-                    f_row.SCHET_ID = Convert.ToInt32(schet);
-                    faceFinanceDataSet.DOCS.AddDOCSRow(f_row);
+                    FaceFinanceDataSet.DOCSRow row = faceFinanceDataSet.DOCS.NewDOCSRow();
+                    row.DATE_TRN = DateTime.Now;
+                    row.SCHET_ID = Convert.ToInt32(schet);
+                    faceFinanceDataSet.DOCS.AddDOCSRow(row);
                     dOCSBindingSource.MoveLast();
 
                     break;
